@@ -86,12 +86,12 @@ namespace Volleyball_Scoreboard_Pro
             this.lblTeamNameHome = new System.Windows.Forms.Label();
             this.lblCreatedBy = new System.Windows.Forms.Label();
             this.tmrClocks = new System.Windows.Forms.Timer(this.components);
-            this.lednScoreVisitor = new MD.LED.LEDNumber();
-            this.lednScoreHome = new MD.LED.LEDNumber();
+            this.lednScoreVisitor = new GALRARIX.LED.LEDNumber();
+            this.lednScoreHome = new GALRARIX.LED.LEDNumber();
             this.shpOuter = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
             this.shpInner = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
             this.ShapeContainer1 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
-            this.tsPeriodTime = new MD.Options.TimeSelect();
+            this.tsPeriodTime = new GALRARIX.Options.TimeSelect();
             this.MyHighlight = new GALRARIX.Common.Highlight();
             this.btnScoreHomePlus1 = new System.Windows.Forms.Button();
             this.btnScoreHomeMinus1 = new System.Windows.Forms.Button();
@@ -106,31 +106,31 @@ namespace Volleyball_Scoreboard_Pro
             this.Label3 = new System.Windows.Forms.Label();
             this.lblSetsWon = new System.Windows.Forms.Label();
             this.pnlGame2 = new System.Windows.Forms.Panel();
-            this.lednGame2V = new MD.LED.LEDNumber();
-            this.lednGame2H = new MD.LED.LEDNumber();
+            this.lednGame2V = new GALRARIX.LED.LEDNumber();
+            this.lednGame2H = new GALRARIX.LED.LEDNumber();
             this.ShapeContainer5 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
             this.OvalShape7 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
             this.OvalShape8 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
             this.pnlGame3 = new System.Windows.Forms.Panel();
-            this.lednGame3V = new MD.LED.LEDNumber();
-            this.lednGame3H = new MD.LED.LEDNumber();
+            this.lednGame3V = new GALRARIX.LED.LEDNumber();
+            this.lednGame3H = new GALRARIX.LED.LEDNumber();
             this.ShapeContainer4 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
             this.OvalShape5 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
             this.OvalShape6 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
             this.pnlGame4 = new System.Windows.Forms.Panel();
-            this.lednGame4V = new MD.LED.LEDNumber();
-            this.lednGame4H = new MD.LED.LEDNumber();
+            this.lednGame4V = new GALRARIX.LED.LEDNumber();
+            this.lednGame4H = new GALRARIX.LED.LEDNumber();
             this.ShapeContainer3 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
             this.OvalShape3 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
             this.OvalShape4 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
             this.pnlGame1 = new System.Windows.Forms.Panel();
-            this.lednGame1V = new MD.LED.LEDNumber();
-            this.lednGame1H = new MD.LED.LEDNumber();
+            this.lednGame1V = new GALRARIX.LED.LEDNumber();
+            this.lednGame1H = new GALRARIX.LED.LEDNumber();
             this.ShapeContainer2 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
             this.OvalShape2 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
             this.OvalShape1 = new Microsoft.VisualBasic.PowerPacks.OvalShape();
-            this.lednGamesWonV = new MD.LED.LEDNumber();
-            this.lednGamesWonH = new MD.LED.LEDNumber();
+            this.lednGamesWonV = new GALRARIX.LED.LEDNumber();
+            this.lednGamesWonH = new GALRARIX.LED.LEDNumber();
             this.btnGamesWonHPlus1 = new System.Windows.Forms.Button();
             this.btnGamesWonVPlus1 = new System.Windows.Forms.Button();
             this.btnSetWon = new System.Windows.Forms.Button();
@@ -141,7 +141,7 @@ namespace Volleyball_Scoreboard_Pro
             this.btnGamesWonVMinus1 = new System.Windows.Forms.Button();
             this.btnTimeOut = new System.Windows.Forms.Button();
             this.lblTimeout = new System.Windows.Forms.Label();
-            this.ledtPeriodTime = new MD.LED.LEDTime();
+            this.ledtPeriodTime = new GALRARIX.LED.LEDTime();
             this.nudGame1H = new System.Windows.Forms.NumericUpDown();
             this.nudGame1V = new System.Windows.Forms.NumericUpDown();
             this.nudGame2V = new System.Windows.Forms.NumericUpDown();
@@ -316,7 +316,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednScoreVisitor
             // 
             this.lednScoreVisitor.BackColor = System.Drawing.Color.Black;
-            this.lednScoreVisitor.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednScoreVisitor.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednScoreVisitor.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednScoreVisitor.FontSize = 64;
             this.lednScoreVisitor.ForeColor = System.Drawing.Color.Red;
@@ -333,7 +333,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednScoreHome
             // 
             this.lednScoreHome.BackColor = System.Drawing.Color.Black;
-            this.lednScoreHome.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednScoreHome.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednScoreHome.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednScoreHome.FontSize = 64;
             this.lednScoreHome.ForeColor = System.Drawing.Color.Red;
@@ -587,7 +587,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame2V
             // 
             this.lednGame2V.BackColor = System.Drawing.Color.Black;
-            this.lednGame2V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame2V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame2V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame2V.FontSize = 45;
             this.lednGame2V.ForeColor = System.Drawing.Color.Yellow;
@@ -604,7 +604,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame2H
             // 
             this.lednGame2H.BackColor = System.Drawing.Color.Black;
-            this.lednGame2H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame2H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame2H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame2H.FontSize = 45;
             this.lednGame2H.ForeColor = System.Drawing.Color.Yellow;
@@ -686,7 +686,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame3V
             // 
             this.lednGame3V.BackColor = System.Drawing.Color.Black;
-            this.lednGame3V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame3V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame3V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame3V.FontSize = 45;
             this.lednGame3V.ForeColor = System.Drawing.Color.Yellow;
@@ -703,7 +703,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame3H
             // 
             this.lednGame3H.BackColor = System.Drawing.Color.Black;
-            this.lednGame3H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame3H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame3H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame3H.FontSize = 45;
             this.lednGame3H.ForeColor = System.Drawing.Color.Yellow;
@@ -785,7 +785,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame4V
             // 
             this.lednGame4V.BackColor = System.Drawing.Color.Black;
-            this.lednGame4V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame4V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame4V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame4V.FontSize = 45;
             this.lednGame4V.ForeColor = System.Drawing.Color.Yellow;
@@ -802,7 +802,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame4H
             // 
             this.lednGame4H.BackColor = System.Drawing.Color.Black;
-            this.lednGame4H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame4H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame4H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame4H.FontSize = 45;
             this.lednGame4H.ForeColor = System.Drawing.Color.Yellow;
@@ -884,7 +884,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame1V
             // 
             this.lednGame1V.BackColor = System.Drawing.Color.Black;
-            this.lednGame1V.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame1V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame1V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame1V.FontSize = 45;
             this.lednGame1V.ForeColor = System.Drawing.Color.Yellow;
@@ -901,7 +901,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGame1H
             // 
             this.lednGame1H.BackColor = System.Drawing.Color.Black;
-            this.lednGame1H.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGame1H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGame1H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGame1H.FontSize = 45;
             this.lednGame1H.ForeColor = System.Drawing.Color.Yellow;
@@ -959,7 +959,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGamesWonV
             // 
             this.lednGamesWonV.BackColor = System.Drawing.Color.Black;
-            this.lednGamesWonV.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGamesWonV.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGamesWonV.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGamesWonV.FontSize = 64;
             this.lednGamesWonV.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
@@ -976,7 +976,7 @@ namespace Volleyball_Scoreboard_Pro
             // lednGamesWonH
             // 
             this.lednGamesWonH.BackColor = System.Drawing.Color.Black;
-            this.lednGamesWonH.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.lednGamesWonH.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.lednGamesWonH.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lednGamesWonH.FontSize = 64;
             this.lednGamesWonH.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
@@ -1107,7 +1107,7 @@ namespace Volleyball_Scoreboard_Pro
             // ledtPeriodTime
             // 
             this.ledtPeriodTime.BackColor = System.Drawing.Color.Black;
-            this.ledtPeriodTime.DigitType = MD.LED.LEDTypeEnum.Segments;
+            this.ledtPeriodTime.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
             this.ledtPeriodTime.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ledtPeriodTime.FontSize = 35;
             this.ledtPeriodTime.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
@@ -1124,7 +1124,7 @@ namespace Volleyball_Scoreboard_Pro
             this.ledtPeriodTime.Spacing = 8;
             this.ledtPeriodTime.TabIndex = 0;
             this.ledtPeriodTime.Text = "59:59";
-            this.ledtPeriodTime.TextMode = MD.LED.LEDTime.TextModeEnum.Interpreted;
+            this.ledtPeriodTime.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Interpreted;
             // 
             // btnGame2Clear
             // 
@@ -1295,8 +1295,8 @@ namespace Volleyball_Scoreboard_Pro
             }
         }
         internal virtual System.Windows.Forms.Timer tmrClocks { get; set; }
-        private MD.LED.LEDNumber _lednScoreVisitor;
-        internal virtual MD.LED.LEDNumber lednScoreVisitor
+        private GALRARIX.LED.LEDNumber _lednScoreVisitor;
+        internal virtual GALRARIX.LED.LEDNumber lednScoreVisitor
         {
             get { return _lednScoreVisitor; }
             set
@@ -1312,8 +1312,8 @@ namespace Volleyball_Scoreboard_Pro
                     _lednScoreVisitor.Enter += handler;
             }
         }
-        private MD.LED.LEDNumber _lednScoreHome;
-        internal virtual MD.LED.LEDNumber lednScoreHome
+        private GALRARIX.LED.LEDNumber _lednScoreHome;
+        internal virtual GALRARIX.LED.LEDNumber lednScoreHome
         {
             get { return _lednScoreHome; }
             set
@@ -1371,8 +1371,8 @@ namespace Volleyball_Scoreboard_Pro
             }
         }
         internal virtual Microsoft.VisualBasic.PowerPacks.ShapeContainer ShapeContainer1 { get; set; }
-        private MD.Options.TimeSelect _tsPeriodTime;
-        internal virtual MD.Options.TimeSelect tsPeriodTime
+        private GALRARIX.Options.TimeSelect _tsPeriodTime;
+        internal virtual GALRARIX.Options.TimeSelect tsPeriodTime
         {
             get { return _tsPeriodTime; }
             set
@@ -1637,8 +1637,8 @@ namespace Volleyball_Scoreboard_Pro
         internal virtual System.Windows.Forms.Label Label3 { get; set; }
         internal virtual System.Windows.Forms.Label lblSetsWon { get; set; }
         internal virtual System.Windows.Forms.Panel pnlGame2 { get; set; }
-        private MD.LED.LEDNumber _lednGame2V;
-        internal virtual MD.LED.LEDNumber lednGame2V
+        private GALRARIX.LED.LEDNumber _lednGame2V;
+        internal virtual GALRARIX.LED.LEDNumber lednGame2V
         {
             get { return _lednGame2V; }
             set
@@ -1651,8 +1651,8 @@ namespace Volleyball_Scoreboard_Pro
                     _lednGame2V.Enter += handler;
             }
         }
-        private MD.LED.LEDNumber _lednGame2H;
-        internal virtual MD.LED.LEDNumber lednGame2H
+        private GALRARIX.LED.LEDNumber _lednGame2H;
+        internal virtual GALRARIX.LED.LEDNumber lednGame2H
         {
             get { return _lednGame2H; }
             set
@@ -1669,8 +1669,8 @@ namespace Volleyball_Scoreboard_Pro
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape7 { get; set; }
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape8 { get; set; }
         internal virtual System.Windows.Forms.Panel pnlGame3 { get; set; }
-        private MD.LED.LEDNumber _lednGame3V;
-        internal virtual MD.LED.LEDNumber lednGame3V
+        private GALRARIX.LED.LEDNumber _lednGame3V;
+        internal virtual GALRARIX.LED.LEDNumber lednGame3V
         {
             get { return _lednGame3V; }
             set
@@ -1683,8 +1683,8 @@ namespace Volleyball_Scoreboard_Pro
                     _lednGame3V.Enter += handler;
             }
         }
-        private MD.LED.LEDNumber _lednGame3H;
-        internal virtual MD.LED.LEDNumber lednGame3H
+        private GALRARIX.LED.LEDNumber _lednGame3H;
+        internal virtual GALRARIX.LED.LEDNumber lednGame3H
         {
             get { return _lednGame3H; }
             set
@@ -1701,8 +1701,8 @@ namespace Volleyball_Scoreboard_Pro
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape5 { get; set; }
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape6 { get; set; }
         internal virtual System.Windows.Forms.Panel pnlGame4 { get; set; }
-        private MD.LED.LEDNumber _lednGame4V;
-        internal virtual MD.LED.LEDNumber lednGame4V
+        private GALRARIX.LED.LEDNumber _lednGame4V;
+        internal virtual GALRARIX.LED.LEDNumber lednGame4V
         {
             get { return _lednGame4V; }
             set
@@ -1715,8 +1715,8 @@ namespace Volleyball_Scoreboard_Pro
                     _lednGame4V.Enter += handler;
             }
         }
-        private MD.LED.LEDNumber _lednGame4H;
-        internal virtual MD.LED.LEDNumber lednGame4H
+        private GALRARIX.LED.LEDNumber _lednGame4H;
+        internal virtual GALRARIX.LED.LEDNumber lednGame4H
         {
             get { return _lednGame4H; }
             set
@@ -1733,8 +1733,8 @@ namespace Volleyball_Scoreboard_Pro
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape3 { get; set; }
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape4 { get; set; }
         internal virtual System.Windows.Forms.Panel pnlGame1 { get; set; }
-        private MD.LED.LEDNumber _lednGame1V;
-        internal virtual MD.LED.LEDNumber lednGame1V
+        private GALRARIX.LED.LEDNumber _lednGame1V;
+        internal virtual GALRARIX.LED.LEDNumber lednGame1V
         {
             get { return _lednGame1V; }
             set
@@ -1747,8 +1747,8 @@ namespace Volleyball_Scoreboard_Pro
                     _lednGame1V.Enter += handler;
             }
         }
-        private MD.LED.LEDNumber _lednGame1H;
-        internal virtual MD.LED.LEDNumber lednGame1H
+        private GALRARIX.LED.LEDNumber _lednGame1H;
+        internal virtual GALRARIX.LED.LEDNumber lednGame1H
         {
             get { return _lednGame1H; }
             set
@@ -1764,8 +1764,8 @@ namespace Volleyball_Scoreboard_Pro
         internal virtual Microsoft.VisualBasic.PowerPacks.ShapeContainer ShapeContainer2 { get; set; }
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape2 { get; set; }
         internal virtual Microsoft.VisualBasic.PowerPacks.OvalShape OvalShape1 { get; set; }
-        private MD.LED.LEDNumber _lednGamesWonV;
-        internal virtual MD.LED.LEDNumber lednGamesWonV
+        private GALRARIX.LED.LEDNumber _lednGamesWonV;
+        internal virtual GALRARIX.LED.LEDNumber lednGamesWonV
         {
             get { return _lednGamesWonV; }
             set
@@ -1778,8 +1778,8 @@ namespace Volleyball_Scoreboard_Pro
                     _lednGamesWonV.Enter += handler;
             }
         }
-        private MD.LED.LEDNumber _lednGamesWonH;
-        internal virtual MD.LED.LEDNumber lednGamesWonH
+        private GALRARIX.LED.LEDNumber _lednGamesWonH;
+        internal virtual GALRARIX.LED.LEDNumber lednGamesWonH
         {
             get { return _lednGamesWonH; }
             set
@@ -2028,9 +2028,9 @@ namespace Volleyball_Scoreboard_Pro
                     _lblTimeout.Click += handler;
             }
         }
-        private MD.LED.LEDTime _ledtPeriodTime;
+        private GALRARIX.LED.LEDTime _ledtPeriodTime;
 
-        internal virtual MD.LED.LEDTime ledtPeriodTime
+        internal virtual GALRARIX.LED.LEDTime ledtPeriodTime
         {
             get { return _ledtPeriodTime; }
             set

@@ -108,22 +108,21 @@ namespace Volleyball_Scoreboard_Pro
             tsSetsWon.Text = PageOptionStore.get_Text("SetsWon");
             tsPeriodLength.Time = PageOptionStore.get_Time("PeriodLength");
             tsTimeOutLength.Time = PageOptionStore.get_Time("TimeOutLength");
-            // This control is bound to two keys. The ClockDirection value set below replaces this
-            // one on screen, and a change writes both keys through its two handlers.
+            // PeriodDirection is the one direction option: of the control's two handlers only
+            // cdsPeriodDirection_ClockDirectionChanged writes, and it writes this key.
             cdsPeriodDirection.ClockDirectionSetting = PageOptionStore.get_ClockDirection("PeriodDirection");
             // Check states are stored as integers: Unchecked is "0", Checked is "1". These are
             // Click handlers, so these assignments do not write back to the store.
             chkShowControlScreen.CheckState = (CheckState)System.Convert.ToInt32(PageOptionStore.get_Text("ShowControlScreen"));
             chkSaveWindowState.CheckState = (CheckState)System.Convert.ToInt32(PageOptionStore.get_Text("SaveWindowState"));
             dsDigitType.DigitTypeSetting = PageOptionStore.get_DigitType("DigitType");
-            cdsPeriodDirection.ClockDirectionSetting = PageOptionStore.get_ClockDirection("ClockDirection");
             // The remote page is filled from the running server, not from the store.
-            RemoteServerToConfig(ref Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.m_oRemoteServer, ref roRemote);
+            GALRARIX.HttpRemote.HttpRemoteServer oRemoteServer = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
+            RemoteServerToConfig(ref oRemoteServer, ref roRemote);
         }
 
         private void dirClockDirection_ClockDirectionChanged(ref GALRARIX.Options.ClockDirectionSelect sender, GALRARIX.Timing.TimeKeeper.CountDirectionEnum NewSetting)
         {
-            PageOptionStore.set_ClockDirection("ClockDirection", NewSetting);
         }
 
         private void ssEndOfTimeout_DefaultClicked(ref GALRARIX.Options.SoundSelect sender)
@@ -292,7 +291,8 @@ namespace Volleyball_Scoreboard_Pro
         private void roRemote_ConfigChanged()
         {
             RemoteConfigToOptions(ref roRemote, ref modScoreboard.m_oRemoteOptions, "Volleyball Scoreboard Pro");
-            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.RemoteConfigureServerFromOptions(ref Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.m_oRemoteServer, ref modScoreboard.m_oRemoteOptions);
+            GALRARIX.HttpRemote.HttpRemoteServer oRemoteServer = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
+            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.RemoteConfigureServerFromOptions(ref oRemoteServer, ref modScoreboard.m_oRemoteOptions);
         }
 
         /// <summary>
@@ -310,10 +310,11 @@ namespace Volleyball_Scoreboard_Pro
             }
 
             string programName = "Volleyball Scoreboard Pro";
-            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.RemoteSetServerRunning(NewRunning, ref Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.m_oRemoteServer, ref modScoreboard.m_oRemoteOptions, ref programName);
+            GALRARIX.HttpRemote.HttpRemoteServer oRemoteServer = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.m_oRemoteServer;
+            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.RemoteSetServerRunning(NewRunning, ref oRemoteServer, ref modScoreboard.m_oRemoteOptions, ref programName);
             // The control is refreshed from the server, so it shows the real state even when a
             // start was refused or failed.
-            RemoteServerToConfigRunningState(ref Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.m_oRemoteServer, ref roRemote);
+            RemoteServerToConfigRunningState(ref oRemoteServer, ref roRemote);
             // NewRunning is still true only if a start was allowed, so the message appears only
             // when the server itself failed.
             if ((NewRunning))

@@ -1,6 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using MD.HttpRemote;
+using GALRARIX.HttpRemote;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,7 +20,7 @@ namespace Volleyball_Scoreboard_Pro
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void frmScoreboard_Load(System.Object sender, System.EventArgs e)
 		{
-			MD.Registration.RegMain MyModRegTmp = modScoreboard.MyReg;
+			GALRARIX.Registration.RegMain MyModRegTmp = modScoreboard.MyReg;
 			MyModRegTmp.AddLowerProgramCode(1093);
 			MyModRegTmp.AddLowerProgramCode(1121);
 			MyModRegTmp.AddLowerProgramCode(1038);
@@ -31,7 +31,7 @@ namespace Volleyball_Scoreboard_Pro
 			MyModRegTmp.RegisterNowURL = "http://www.vendor.example/register";
 			// The registration check runs before anything is built, so a Quit result exits without
 			// loading options or starting the remote server.
-			if (MyModRegTmp.VerifyRegStartUp() == MD.Registration.RegMain.VerifyRegReturn.Quit) {
+			if (MyModRegTmp.VerifyRegStartUp() == GALRARIX.Registration.RegMain.VerifyRegReturn.Quit) {
 				Application.Exit();
 				return;
 			}
@@ -82,8 +82,8 @@ namespace Volleyball_Scoreboard_Pro
 			modScoreboard.SBOptions.TextAdd("ShowControlScreen", Conversions.ToString(1));
 			modScoreboard.SBOptions.TextAdd("Title", "Field Name");
 			modScoreboard.SBOptions.TextAdd("SetsWon", "Sets Won");
-			modScoreboard.SBOptions.ClockDirectionAdd("PeriodDirection", MD.Timing.TimeKeeper.CountDirectionEnum.Down);
-			modScoreboard.SBOptions.DigitTypeAdd("DigitType", MD.LED.LEDTypeEnum.Segments);
+			modScoreboard.SBOptions.ClockDirectionAdd("PeriodDirection", GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Down);
+			modScoreboard.SBOptions.DigitTypeAdd("DigitType", GALRARIX.LED.LEDTypeEnum.Segments);
 			modScoreboard.SBOptions.TextAdd("ShowHelpAfterSplash", Conversions.ToString(1));
 			modScoreboard.SBOptions.TextAdd("SaveWindowState", Conversions.ToString(1));
 			// Defaults are registered first; the registry load runs after them and fills the
@@ -105,132 +105,132 @@ namespace Volleyball_Scoreboard_Pro
 				// Each handler drives the LED on this form and the matching LED on frmController,
 				// so both screens show the same value. The pattern repeats for every score and set
 				// display.
-				MD.LED.LEDTime tmpRef = ledtPeriodTime;
+				GALRARIX.LED.LEDTime tmpRef = ledtPeriodTime;
 				hPeriodTime.AddLEDTime(ref tmpRef);
 				ledtPeriodTime = tmpRef;
 			}
 			{
-				MD.LED.LEDTime tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.ledtPeriodTime;
+				GALRARIX.LED.LEDTime tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.ledtPeriodTime;
 				hPeriodTime.AddLEDTime(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.ledtPeriodTime = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednScoreHome;
+				GALRARIX.LED.LEDNumber tmpRef = lednScoreHome;
 				hScoreH.AddLEDNumber(ref tmpRef);
 				lednScoreHome = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednScoreHome;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednScoreHome;
 				hScoreH.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednScoreHome = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednScoreVisitor;
+				GALRARIX.LED.LEDNumber tmpRef = lednScoreVisitor;
 				hScoreV.AddLEDNumber(ref tmpRef);
 				lednScoreVisitor = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednScoreVisitor;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednScoreVisitor;
 				hScoreV.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednScoreVisitor = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame1H;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame1H;
 				hGame1H.AddLEDNumber(ref tmpRef);
 				lednGame1H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame1H;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame1H;
 				hGame1H.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame1H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame1V;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame1V;
 				hGame1V.AddLEDNumber(ref tmpRef);
 				lednGame1V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame1V;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame1V;
 				hGame1V.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame1V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame2H;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame2H;
 				hGame2H.AddLEDNumber(ref tmpRef);
 				lednGame2H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame2H;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame2H;
 				hGame2H.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame2H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame2V;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame2V;
 				hGame2V.AddLEDNumber(ref tmpRef);
 				lednGame2V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame2V;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame2V;
 				hGame2V.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame2V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame3H;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame3H;
 				hGame3H.AddLEDNumber(ref tmpRef);
 				lednGame3H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame3H;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame3H;
 				hGame3H.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame3H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame3V;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame3V;
 				hGame3V.AddLEDNumber(ref tmpRef);
 				lednGame3V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame3V;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame3V;
 				hGame3V.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame3V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame4H;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame4H;
 				hGame4H.AddLEDNumber(ref tmpRef);
 				lednGame4H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame4H;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame4H;
 				hGame4H.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame4H = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGame4V;
+				GALRARIX.LED.LEDNumber tmpRef = lednGame4V;
 				hGame4V.AddLEDNumber(ref tmpRef);
 				lednGame4V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame4V;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame4V;
 				hGame4V.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGame4V = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGamesWonH;
+				GALRARIX.LED.LEDNumber tmpRef = lednGamesWonH;
 				hGamesWonH.AddLEDNumber(ref tmpRef);
 				lednGamesWonH = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGamesWonH;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGamesWonH;
 				hGamesWonH.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGamesWonH = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = lednGamesWonV;
+				GALRARIX.LED.LEDNumber tmpRef = lednGamesWonV;
 				hGamesWonV.AddLEDNumber(ref tmpRef);
 				lednGamesWonV = tmpRef;
 			}
 			{
-				MD.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGamesWonV;
+				GALRARIX.LED.LEDNumber tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGamesWonV;
 				hGamesWonV.AddLEDNumber(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.lednGamesWonV = tmpRef;
 			}
@@ -240,13 +240,13 @@ namespace Volleyball_Scoreboard_Pro
 			hTimeOutTime.Enabled = false;
 			hTimeOutTime.AllowUserEntry = false;
 			{
-				MD.LED.LEDTime tmpRef = ledtPeriodTime;
+				GALRARIX.LED.LEDTime tmpRef = ledtPeriodTime;
 				hTimeOutTime.AddLEDTime(ref tmpRef);
 				ledtPeriodTime = tmpRef;
 			}
 
 			{
-				MD.LED.LEDTime tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.ledtPeriodTime;
+				GALRARIX.LED.LEDTime tmpRef = Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.ledtPeriodTime;
 				hTimeOutTime.AddLEDTime(ref tmpRef);
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.ledtPeriodTime = tmpRef;
 			}
@@ -397,9 +397,9 @@ namespace Volleyball_Scoreboard_Pro
 
 			List<Sets> colSets = new List<Sets>();
 			{
-				MD.Handlers.NumberHandler tmpRef = hGame1H;
+				GALRARIX.Handlers.NumberHandler tmpRef = hGame1H;
 
-				MD.Handlers.NumberHandler tmpRef2 = hGame1V;
+				GALRARIX.Handlers.NumberHandler tmpRef2 = hGame1V;
 				// The handlers go in by ref and are written back afterwards, so the fields keep
 				// whatever the call leaves in them.
 				colSets.Add(new Sets(ref tmpRef, ref tmpRef2));
@@ -407,25 +407,25 @@ namespace Volleyball_Scoreboard_Pro
 				hGame1H = tmpRef;
 			}
 			{
-				MD.Handlers.NumberHandler tmpRef = hGame2H;
+				GALRARIX.Handlers.NumberHandler tmpRef = hGame2H;
 
-				MD.Handlers.NumberHandler tmpRef2 = hGame2V;
+				GALRARIX.Handlers.NumberHandler tmpRef2 = hGame2V;
 				colSets.Add(new Sets(ref tmpRef, ref tmpRef2));
 				hGame2V = tmpRef2;
 				hGame2H = tmpRef;
 			}
 			{
-				MD.Handlers.NumberHandler tmpRef = hGame3H;
+				GALRARIX.Handlers.NumberHandler tmpRef = hGame3H;
 
-				MD.Handlers.NumberHandler tmpRef2 = hGame3V;
+				GALRARIX.Handlers.NumberHandler tmpRef2 = hGame3V;
 				colSets.Add(new Sets(ref tmpRef, ref tmpRef2));
 				hGame3V = tmpRef2;
 				hGame3H = tmpRef;
 			}
 			{
-				MD.Handlers.NumberHandler tmpRef = hGame4H;
+				GALRARIX.Handlers.NumberHandler tmpRef = hGame4H;
 
-				MD.Handlers.NumberHandler tmpRef2 = hGame4V;
+				GALRARIX.Handlers.NumberHandler tmpRef2 = hGame4V;
 				colSets.Add(new Sets(ref tmpRef, ref tmpRef2));
 				hGame4V = tmpRef2;
 				hGame4H = tmpRef;
@@ -475,7 +475,7 @@ namespace Volleyball_Scoreboard_Pro
 		/// <summary>
 		/// These keys cannot be assigned to scoreboard actions.
 		/// </summary>
-		private void DisallowedKeys(MD.Options.OptionStore SBOptionStore)
+		private void DisallowedKeys(GALRARIX.Options.OptionStore SBOptionStore)
 		{
 			SBOptionStore.KeyDisallow(Keys.Escape);
 			SBOptionStore.KeyDisallow(Keys.F1);
@@ -527,6 +527,9 @@ namespace Volleyball_Scoreboard_Pro
 
 		private void frmScoreboard_Shown(System.Object sender, System.EventArgs e)
 		{
+			// A Quit at the registration check has closed the form in Load; the program ends.
+			if (IsDisposed)
+				return;
 			if (Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.Visible) {
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.Focus();
 				Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmSplash.ShowDialog(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController);
@@ -607,7 +610,7 @@ namespace Volleyball_Scoreboard_Pro
 			// limit, not on every later tick that still reads it. Counting down, a last time of
 			// 00:01 and a new time of 00:00 stops the clock and buzzes once; the next tick at
 			// 00:00 sees a last time of zero and does nothing.
-			if (modScoreboard.SBOptions.get_ClockDirection("PeriodDirection") == MD.Timing.TimeKeeper.CountDirectionEnum.Down && m_tsLastPeriodTime > System.TimeSpan.Zero && NewTime == System.TimeSpan.Zero) {
+			if (modScoreboard.SBOptions.get_ClockDirection("PeriodDirection") == GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Down && m_tsLastPeriodTime > System.TimeSpan.Zero && NewTime == System.TimeSpan.Zero) {
 				hPeriodTime.Running = false;
 				psEndOfPeriodBuzzer.PlayOnce();
 			}
@@ -615,7 +618,7 @@ namespace Volleyball_Scoreboard_Pro
 			// Counting up, the limit is PeriodLength, and the test is >= so a tick that jumps past
 			// it still counts. With a 20:00 length, a last time of 19:59 and a new time of 20:00
 			// stops the clock.
-			if (modScoreboard.SBOptions.get_ClockDirection("PeriodDirection") == MD.Timing.TimeKeeper.CountDirectionEnum.Up && m_tsLastPeriodTime < modScoreboard.SBOptions.get_Time("PeriodLength") && NewTime >= modScoreboard.SBOptions.get_Time("PeriodLength")) {
+			if (modScoreboard.SBOptions.get_ClockDirection("PeriodDirection") == GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Up && m_tsLastPeriodTime < modScoreboard.SBOptions.get_Time("PeriodLength") && NewTime >= modScoreboard.SBOptions.get_Time("PeriodLength")) {
 				hPeriodTime.Running = false;
 				psEndOfPeriodBuzzer.PlayOnce();
 			}
@@ -639,7 +642,7 @@ namespace Volleyball_Scoreboard_Pro
 				return false;
 			}
 			if (NewRunning) {
-				if ((modScoreboard.SBOptions.get_ClockDirection("PeriodDirection") == MD.Timing.TimeKeeper.CountDirectionEnum.Down)) {
+				if ((modScoreboard.SBOptions.get_ClockDirection("PeriodDirection") == GALRARIX.Timing.TimeKeeper.CountDirectionEnum.Down)) {
 					// Starting is refused once the clock has reached its end (zero counting down,
 					// CountUpToTime counting up); the caller gets false. Stopping only depends on
 					// CanStartStopPeriodClock.
@@ -652,6 +655,343 @@ namespace Volleyball_Scoreboard_Pro
 			}
 			hPeriodTime.Running = NewRunning;
 			return true;
+		}
+
+		private void frmScoreboard_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+		{
+			CloseScoreboard(ref e);
+		}
+
+		private void tmrClocks_Tick(System.Object sender, System.EventArgs e)
+		{
+			hPeriodTime.Tick();
+			hTimeOutTime.Tick();
+			if (ShowClockTime) {
+				ShowTimeOfDay();
+			}
+		}
+
+		private void hTimeOutTime_RunningChanged(bool NewRunning)
+		{
+			// The countdown stops itself at zero. A timeout ended by hand has already left
+			// Timeout mode when its countdown is stopped, so it gets no horn.
+			if (!NewRunning && ShowMode == ShowModeEnum.Timeout) {
+				psEndOfTimeOutHorn.PlayOnce();
+				TimeOutPressed();
+			}
+		}
+
+		private void HighlightElement_Enter(System.Object sender, System.EventArgs e)
+		{
+			// Hooked only to Enter on LED controls, so sender is always a Control.
+			MyHighlight.SelectedElement((Control)sender);
+		}
+
+		private void HighlightNothing_Enter(System.Object sender, System.EventArgs e)
+		{
+			MyHighlight.SelectNothing();
+		}
+
+		private void ArrowKeys_PreviewKeyDown(System.Object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
+		{
+			// Arrow keys would move the focus and never reach KeyDown; as input keys they reach
+			// the form's KeyDown.
+			if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) {
+				e.IsInputKey = true;
+			}
+		}
+
+		private void lblCreatedBy_Click(System.Object sender, System.EventArgs e)
+		{
+			// The credit label between the two arrows clears the possession.
+			PossNone();
+		}
+
+		private void lblPossHome_Click(System.Object sender, System.EventArgs e)
+		{
+			PossLeft();
+		}
+
+		private void lblPossVisitor_Click(System.Object sender, System.EventArgs e)
+		{
+			PossRight();
+		}
+
+		/// <summary>
+		/// The control screen's spinner follows a set score. UpdatingNUD keeps the value from
+		/// being written back; an empty slot shows as 0, and the value is kept within the
+		/// spinner's range.
+		/// </summary>
+		private void ShowOnSpinner(NumericUpDown nudTarget, string NewValue)
+		{
+			decimal decValue = Convert.ToDecimal(Microsoft.VisualBasic.Conversion.Val(NewValue));
+			decValue = Math.Min(Math.Max(decValue, nudTarget.Minimum), nudTarget.Maximum);
+			Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.UpdatingNUD = true;
+			nudTarget.Value = decValue;
+			Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.UpdatingNUD = false;
+		}
+
+		private void hGame1H_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame1H, NewValue);
+		}
+
+		private void hGame1V_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame1V, NewValue);
+		}
+
+		private void hGame2H_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame2H, NewValue);
+		}
+
+		private void hGame2V_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame2V, NewValue);
+		}
+
+		private void hGame3H_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame3H, NewValue);
+		}
+
+		private void hGame3V_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame3V, NewValue);
+		}
+
+		private void hGame4H_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame4H, NewValue);
+		}
+
+		private void hGame4V_ValueChanged(string NewValue)
+		{
+			ShowOnSpinner(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmController.nudGame4V, NewValue);
+		}
+
+		private void RemoteSetupComponents()
+		{
+			// Titles and captions may hold tokens, which the page fills in from
+			// m_oContentTokenHandler.
+			m_oRemoteScoreH = new RemoteNumber("{TeamNameHome} Score", hScoreH);
+			m_oRemoteScoreV = new RemoteNumber("{TeamNameVisitor} Score", hScoreV);
+			m_oRemoteGame1H = new RemoteNumber("Set 1 {TeamNameHome}", hGame1H);
+			m_oRemoteGame1V = new RemoteNumber("Set 1 {TeamNameVisitor}", hGame1V);
+			m_oRemoteGame2H = new RemoteNumber("Set 2 {TeamNameHome}", hGame2H);
+			m_oRemoteGame2V = new RemoteNumber("Set 2 {TeamNameVisitor}", hGame2V);
+			m_oRemoteGame3H = new RemoteNumber("Set 3 {TeamNameHome}", hGame3H);
+			m_oRemoteGame3V = new RemoteNumber("Set 3 {TeamNameVisitor}", hGame3V);
+			m_oRemoteGame4H = new RemoteNumber("Set 4 {TeamNameHome}", hGame4H);
+			m_oRemoteGame4V = new RemoteNumber("Set 4 {TeamNameVisitor}", hGame4V);
+			m_oRemoteGamesWonH = new RemoteNumber("{TeamNameHome} Sets Won", hGamesWonH);
+			m_oRemoteGamesWonV = new RemoteNumber("{TeamNameVisitor} Sets Won", hGamesWonV);
+			m_oRemotePeriodTime = new RemoteTime("Period Time", hPeriodTime);
+
+			m_oRemotePeriodTimeStartStop = new RemoteButton("Start / Stop");
+			m_oRemotePeriodTimeReset = new RemoteButton("Reset");
+			m_oRemoteGameClock = new RemoteButton("Game / Clock");
+			m_oRemoteTimeout = new RemoteButton("Timeout");
+			m_oRemotePossessionLeft = new RemoteButton("< {TeamNameHome}");
+			m_oRemotePossessionNone = new RemoteButton("None");
+			m_oRemotePossessionRight = new RemoteButton("{TeamNameVisitor} >");
+			m_oRemoteBuzzerToggle = new RemoteButton("Buzzer On / Off");
+			m_oRemoteSetWon = new RemoteButton("Set Won");
+			m_oRemoteNewGame = new RemoteButton("New Match");
+
+			m_oRemoteBoxScoreHChange = new RemoteGroupBox("{TeamNameHome} Score", RemoteGroupBox.GroupTypeEnum.Change);
+			m_oRemoteBoxScoreVChange = new RemoteGroupBox("{TeamNameVisitor} Score", RemoteGroupBox.GroupTypeEnum.Change);
+			m_oRemoteBoxGamesWonHChange = new RemoteGroupBox("{TeamNameHome} Sets Won", RemoteGroupBox.GroupTypeEnum.Change);
+			m_oRemoteBoxGamesWonVChange = new RemoteGroupBox("{TeamNameVisitor} Sets Won", RemoteGroupBox.GroupTypeEnum.Change);
+			m_oRemoteBoxPeriodTimeChange = new RemoteGroupBox("Period Time", RemoteGroupBox.GroupTypeEnum.Change);
+			m_oRemoteBoxGameClockChange = new RemoteGroupBox("Game / Clock", RemoteGroupBox.GroupTypeEnum.Buttons);
+			m_oRemoteBoxPossession = new RemoteGroupBox("Possession", RemoteGroupBox.GroupTypeEnum.Buttons);
+			m_oRemoteBoxBuzzer = new RemoteGroupBox("Buzzer", RemoteGroupBox.GroupTypeEnum.Buttons);
+			m_oRemoteBoxSetActions = new RemoteGroupBox("Set", RemoteGroupBox.GroupTypeEnum.Buttons);
+			m_oRemoteBoxPeriodTimeStartStop = new RemoteGroupBox("Period Clock", RemoteGroupBox.GroupTypeEnum.Buttons);
+			m_oRemoteBoxTimeoutChange = new RemoteGroupBox("Timeout", RemoteGroupBox.GroupTypeEnum.Buttons);
+			m_oRemoteBoxScoreHSet = new RemoteGroupBox("{TeamNameHome} Score", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxScoreVSet = new RemoteGroupBox("{TeamNameVisitor} Score", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame1HSet = new RemoteGroupBox("Set 1 {TeamNameHome}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame1VSet = new RemoteGroupBox("Set 1 {TeamNameVisitor}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame2HSet = new RemoteGroupBox("Set 2 {TeamNameHome}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame2VSet = new RemoteGroupBox("Set 2 {TeamNameVisitor}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame3HSet = new RemoteGroupBox("Set 3 {TeamNameHome}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame3VSet = new RemoteGroupBox("Set 3 {TeamNameVisitor}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame4HSet = new RemoteGroupBox("Set 4 {TeamNameHome}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGame4VSet = new RemoteGroupBox("Set 4 {TeamNameVisitor}", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGamesWonHSet = new RemoteGroupBox("{TeamNameHome} Sets Won", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxGamesWonVSet = new RemoteGroupBox("{TeamNameVisitor} Sets Won", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxPeriodTimeSet = new RemoteGroupBox("Period Time", RemoteGroupBox.GroupTypeEnum.Set);
+			m_oRemoteBoxOtherActions = new RemoteGroupBox("Other Actions", RemoteGroupBox.GroupTypeEnum.Buttons);
+		}
+
+		private void RemoteConfigureOptionStore(ref GALRARIX.Options.OptionStore RemoteOptions)
+		{
+			// Stored as frmOptions writes them: the port as a number, the flags as "True" or "False".
+			RemoteOptions.TextAdd("RemoteUsername", "");
+			RemoteOptions.TextAdd("RemotePassword", "");
+			RemoteOptions.TextAdd("RemotePort", Conversions.ToString(8080));
+			RemoteOptions.TextAdd("RemotePortAuto", Conversions.ToString(true));
+			RemoteOptions.TextAdd("RemoteRunning", Conversions.ToString(false));
+		}
+
+		/// <summary>
+		/// A new port takes effect at the server's next start.
+		/// </summary>
+		internal void RemoteConfigureServerFromOptions(ref HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions)
+		{
+			RemoteServer.BasicAuthUsername = RemoteOptions.get_Text("RemoteUsername");
+			RemoteServer.BasicAuthPassword = RemoteOptions.get_Text("RemotePassword");
+			RemoteServer.Port = Conversions.ToInteger(Microsoft.VisualBasic.Conversion.Val(RemoteOptions.get_Text("RemotePort")));
+			RemoteServer.PortAuto = Conversions.ToBoolean(RemoteOptions.get_Text("RemotePortAuto"));
+		}
+
+		private void RemoteSetPageBindings()
+		{
+			m_oRemoteServer.ClearGroupBoxes();
+			m_oRemoteServer.TokenHandler = m_oContentTokenHandler;
+			m_oRemoteServer.PageTitle = "{Title}";
+			RemoteSetTokens();
+
+			m_oRemoteBoxScoreHChange.Add(m_oRemoteScoreH);
+			m_oRemoteBoxScoreVChange.Add(m_oRemoteScoreV);
+			m_oRemoteBoxPeriodTimeStartStop.Add(m_oRemotePeriodTimeStartStop);
+			m_oRemoteBoxPeriodTimeStartStop.Add(m_oRemotePeriodTimeReset);
+			m_oRemoteBoxPeriodTimeChange.Add(m_oRemotePeriodTime);
+			m_oRemoteBoxTimeoutChange.Add(m_oRemoteTimeout);
+			m_oRemoteBoxGameClockChange.Add(m_oRemoteGameClock);
+			m_oRemoteBoxPossession.Add(m_oRemotePossessionLeft);
+			m_oRemoteBoxPossession.Add(m_oRemotePossessionNone);
+			m_oRemoteBoxPossession.Add(m_oRemotePossessionRight);
+			m_oRemoteBoxBuzzer.Add(m_oRemoteBuzzerToggle);
+			m_oRemoteBoxSetActions.Add(m_oRemoteSetWon);
+			m_oRemoteBoxGamesWonHChange.Add(m_oRemoteGamesWonH);
+			m_oRemoteBoxGamesWonVChange.Add(m_oRemoteGamesWonV);
+			m_oRemoteBoxScoreHSet.Add(m_oRemoteScoreH);
+			m_oRemoteBoxScoreVSet.Add(m_oRemoteScoreV);
+			m_oRemoteBoxGame1HSet.Add(m_oRemoteGame1H);
+			m_oRemoteBoxGame1VSet.Add(m_oRemoteGame1V);
+			m_oRemoteBoxGame2HSet.Add(m_oRemoteGame2H);
+			m_oRemoteBoxGame2VSet.Add(m_oRemoteGame2V);
+			m_oRemoteBoxGame3HSet.Add(m_oRemoteGame3H);
+			m_oRemoteBoxGame3VSet.Add(m_oRemoteGame3V);
+			m_oRemoteBoxGame4HSet.Add(m_oRemoteGame4H);
+			m_oRemoteBoxGame4VSet.Add(m_oRemoteGame4V);
+			m_oRemoteBoxGamesWonHSet.Add(m_oRemoteGamesWonH);
+			m_oRemoteBoxGamesWonVSet.Add(m_oRemoteGamesWonV);
+			m_oRemoteBoxPeriodTimeSet.Add(m_oRemotePeriodTime);
+			m_oRemoteBoxOtherActions.Add(m_oRemoteNewGame);
+
+			// The page shows the boxes in this order: the match's actions first, then the fields
+			// that set a value.
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxScoreHChange);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxScoreVChange);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxPeriodTimeStartStop);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxPeriodTimeChange);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxTimeoutChange);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGameClockChange);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxPossession);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxBuzzer);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxSetActions);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGamesWonHChange);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGamesWonVChange);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxScoreHSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxScoreVSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame1HSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame1VSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame2HSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame2VSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame3HSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame3VSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame4HSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGame4VSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGamesWonHSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxGamesWonVSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxPeriodTimeSet);
+			m_oRemoteServer.AddGroupBox(m_oRemoteBoxOtherActions);
+		}
+
+		private void RemoteSetTokens()
+		{
+			m_oContentTokenHandler.SetToken("Title", modScoreboard.SBOptions.get_Text("Title"));
+			m_oContentTokenHandler.SetToken("TeamNameHome", modScoreboard.SBOptions.get_Text("TeamNameHome"));
+			m_oContentTokenHandler.SetToken("TeamNameVisitor", modScoreboard.SBOptions.get_Text("TeamNameVisitor"));
+		}
+
+		/// <summary>
+		/// RemoteRunning is stored as the server really runs, so a start that failed is not
+		/// tried again at the next start-up.
+		/// </summary>
+		internal void RemoteSetServerRunning(bool NewRunning, ref HttpRemoteServer RemoteServer, ref GALRARIX.Options.OptionStore RemoteOptions, ref string AppKey)
+		{
+			if (NewRunning) {
+				if (!RemoteServer.Running) {
+					RemoteServer.Start();
+				}
+			} else {
+				if (RemoteServer.Running) {
+					RemoteServer.Stop();
+				}
+			}
+			RemoteOptions.set_Text("RemoteRunning", Conversions.ToString(RemoteServer.Running));
+			RemoteOptions.SaveToRegistry(AppKey);
+		}
+
+		private void m_oRemotePeriodTimeStartStop_Click()
+		{
+			PeriodClockStartStop();
+		}
+
+		private void m_oRemotePeriodTimeReset_Click()
+		{
+			PeriodClockReset();
+		}
+
+		private void m_oRemoteGameClock_Click()
+		{
+			GameClockSwitch();
+		}
+
+		private void m_oRemoteTimeout_Click()
+		{
+			TimeOutPressed();
+		}
+
+		private void m_oRemotePossessionLeft_Click()
+		{
+			PossLeft();
+		}
+
+		private void m_oRemotePossessionNone_Click()
+		{
+			PossNone();
+		}
+
+		private void m_oRemotePossessionRight_Click()
+		{
+			PossRight();
+		}
+
+		private void m_oRemoteBuzzerToggle_Click()
+		{
+			// A web page cannot hold a button down, so the remote switches the buzzer on and off.
+			if (m_bBuzzerOn) {
+				BuzzerStop();
+			} else {
+				BuzzerStart();
+			}
+		}
+
+		private void m_oRemoteSetWon_Click()
+		{
+			SetWon();
+		}
+
+		private void m_oRemoteNewGame_Click()
+		{
+			NewGameWithPrompt();
 		}
 	}
 }

@@ -776,7 +776,7 @@ namespace GALRARIX.Common
         {
             if (m_oWindowState == null)
             {
-                StretchForm argForm = this;
+                Form argForm = this;
                 m_oWindowState = new WindowState(ref m_sProgramName, ref m_sWindowName, ref argForm);
             }
 

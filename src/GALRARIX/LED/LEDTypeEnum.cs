@@ -1,0 +1,8 @@
+namespace GALRARIX.LED
+{
+    public enum LEDTypeEnum
+    {
+        Segments,
+        Font
+    }
+}
