@@ -35,7 +35,7 @@ namespace GALRARIX.Common
             m_frmHelp.Show(Owner);
 
             // Loaded once the box has its window: Mono's RichTextBox fails on text loaded before.
-            string strFolder = Path.GetDirectoryName(Application.ExecutablePath);
+            string strFolder = System.AppDomain.CurrentDomain.BaseDirectory;
             string strRtf = Path.Combine(strFolder, "Help.rtf");
             string strTxt = Path.Combine(strFolder, "Help.txt");
             try
