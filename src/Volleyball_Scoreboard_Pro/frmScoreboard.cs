@@ -165,6 +165,19 @@ namespace Volleyball_Scoreboard_Pro
             }
         }
 
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            // PowerPacks shapes (the frames, the set dots in the set panels) are not child controls,
+            // so base.ScaleControl would not move them. They scale in place and size as child
+            // controls do, also when Mono scales the form by its size alone.
+            foreach (var oContainer in new[] { ShapeContainer1, ShapeContainer2, ShapeContainer3, ShapeContainer4, ShapeContainer5 })
+            {
+                var tmpRef = oContainer;
+                CommonFunctions.ScaleShapes(ref tmpRef, factor, BoundsSpecified.All);
+            }
+            base.ScaleControl(factor, specified);
+        }
+
         internal void frmScoreboard_KeyDown(object sender, KeyEventArgs e)
         {
             Keys KeyPressed;
