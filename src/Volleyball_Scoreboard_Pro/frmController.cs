@@ -571,7 +571,9 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame2V.Size = new System.Drawing.Size(83, 41);
             this.nudGame2V.TabIndex = 123;
             this.nudGame2V.TabStop = false;
-            this.nudGame2V.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame2V.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // The eight set spinners centre their value: Mono hides right-aligned text under the
+            // spinner buttons.
             // 
             // nudGame2H
             // 
@@ -582,7 +584,7 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame2H.Size = new System.Drawing.Size(83, 41);
             this.nudGame2H.TabIndex = 122;
             this.nudGame2H.TabStop = false;
-            this.nudGame2H.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame2H.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lednGame2V
             // 
@@ -670,7 +672,7 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame3V.Size = new System.Drawing.Size(83, 41);
             this.nudGame3V.TabIndex = 123;
             this.nudGame3V.TabStop = false;
-            this.nudGame3V.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame3V.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // nudGame3H
             // 
@@ -681,7 +683,7 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame3H.Size = new System.Drawing.Size(83, 41);
             this.nudGame3H.TabIndex = 122;
             this.nudGame3H.TabStop = false;
-            this.nudGame3H.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame3H.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lednGame3V
             // 
@@ -769,7 +771,7 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame4V.Size = new System.Drawing.Size(83, 41);
             this.nudGame4V.TabIndex = 123;
             this.nudGame4V.TabStop = false;
-            this.nudGame4V.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame4V.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // nudGame4H
             // 
@@ -780,7 +782,7 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame4H.Size = new System.Drawing.Size(83, 41);
             this.nudGame4H.TabIndex = 122;
             this.nudGame4H.TabStop = false;
-            this.nudGame4H.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame4H.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lednGame4V
             // 
@@ -868,7 +870,7 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame1V.Size = new System.Drawing.Size(83, 41);
             this.nudGame1V.TabIndex = 121;
             this.nudGame1V.TabStop = false;
-            this.nudGame1V.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame1V.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // nudGame1H
             // 
@@ -879,7 +881,7 @@ namespace Volleyball_Scoreboard_Pro
             this.nudGame1H.Size = new System.Drawing.Size(83, 41);
             this.nudGame1H.TabIndex = 120;
             this.nudGame1H.TabStop = false;
-            this.nudGame1H.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudGame1H.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // lednGame1V
             // 
