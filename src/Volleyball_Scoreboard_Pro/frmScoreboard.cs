@@ -154,6 +154,16 @@ namespace Volleyball_Scoreboard_Pro
                 My.MyProject.Forms.frmController.Hide();
         }
 
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            // As on the control screen: the shapes are not child controls, so the form's
+            // auto-scaling would leave the frames at their designed size.
+            var withBlock = ShapeContainer1;
+            CommonFunctions.ScaleShapes(ref withBlock, factor, specified);
+            ShapeContainer1 = withBlock;
+            base.ScaleControl(factor, specified);
+        }
+
         internal void frmScoreboard_KeyUp(object sender, KeyEventArgs e)
         {
             Keys KeyPressed;

@@ -134,7 +134,7 @@ namespace Tests.Common
             Assert.Equal(new Rectangle(8, 9, 26, 20), oval.Bounds);
 
             CommonFunctions.ScaleShapes(ref sc, new SizeF(0.5f, 2f), BoundsSpecified.Size);
-            Assert.Equal(new Rectangle(20, 30, 100, 150), rect.Bounds);
+            Assert.Equal(new Rectangle(10, 60, 100, 150), rect.Bounds);
         }
 
         [Fact]

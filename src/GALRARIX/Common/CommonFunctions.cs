@@ -57,6 +57,12 @@ namespace GALRARIX.Common
             {
                 return;
             }
+            // A shape's place scales with its size, as a child control's does: Mono hands a form's
+            // ScaleControl Size alone, where .NET hands it All.
+            if ((Specified & BoundsSpecified.Size) != 0)
+            {
+                Specified |= BoundsSpecified.Location;
+            }
             foreach (Shape s in Container.Shapes)
             {
                 Rectangle r = s.Bounds;
