@@ -55,6 +55,12 @@ namespace Microsoft.VisualBasic.PowerPacks.Printing
         public void Print(Form TargetForm, PrintOption Option)
         {
             Form = TargetForm;
+            // Windows' print dialog answers Cancel when no printer is installed; Mono's answers OK.
+            if (PrintAction == PrintAction.PrintToPrinter && !PrinterSettings.IsValid)
+            {
+                MessageBox.Show(TargetForm, "No printers are installed.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             using (m_bmpPage = CaptureClientArea(TargetForm))
             using (PrintDocument pd = new PrintDocument())
             {
