@@ -316,10 +316,11 @@ namespace GALRARIX.Options
             txtSeconds.SetBounds(x, 0, (int)m_lBoxWidthSeconds, lBoxHeight);
         }
 
-        // Here rather than on resizing, so the parts are placed again after the form scales them.
-        protected override void OnLayout(LayoutEventArgs e)
+        // On resizing, not on every layout: a layout follows each part that Stretch sets, and
+        // would undo the parts it has stretched already.
+        protected override void OnResize(EventArgs e)
         {
-            base.OnLayout(e);
+            base.OnResize(e);
             LayoutParts();
         }
 
