@@ -600,8 +600,10 @@ namespace GALRARIX.Common
                     case DisplayModeEnum.FullScreenWithBackgroundColor
                         :
                         {
-                            pnlStretch.Dock = DockStyle.None;
+                            // Sized before it is undocked: Mono gives an undocked panel back its
+                            // designed size, and then ignores a Size that it takes for the current one.
                             pnlStretch.Size = base.Size;
+                            pnlStretch.Dock = DockStyle.None;
                             Point FormLocation = base.Location;
                             m_oFullScreen.IsFullScreen = true;
                             pnlStretch.Location = FormLocation - (Size)Screen.GetBounds(base.Location).Location;
@@ -904,7 +906,9 @@ namespace GALRARIX.Common
                 case DisplayModeEnum.Floating:
                     {
                         Region = GetRoundedRectangleRegion(base.Size);
-                        pnlStretch.Region = GetRectangleRegion(pnlStretch.Size);
+                        // Rounded too: Mono's form region clips the form's own painting, not the
+                        // panel that fills it.
+                        pnlStretch.Region = GetRoundedRectangleRegion(pnlStretch.Size);
                         break;
                     }
 
