@@ -2377,14 +2377,13 @@ namespace Volleyball_Scoreboard_Pro
                 // ScaleShapes takes its container by ref, and a property cannot be passed by ref.
                 // The local is passed and then written back.
                 var withBlock = ShapeContainer1;
-                // Mono scales the form by its size alone; the shapes move as its child controls do.
-                GALRARIX.Common.CommonFunctions.ScaleShapes(ref withBlock, factor, System.Windows.Forms.BoundsSpecified.All);
+                GALRARIX.Common.CommonFunctions.ScaleShapes(ref withBlock, factor, specified);
                 ShapeContainer1 = withBlock;
                 // The set dots in the set panels are scaled too.
                 foreach (var tmpRef in new[] { ShapeContainer2, ShapeContainer3, ShapeContainer4, ShapeContainer5 })
                 {
                     withBlock = tmpRef;
-                    GALRARIX.Common.CommonFunctions.ScaleShapes(ref withBlock, factor, System.Windows.Forms.BoundsSpecified.All);
+                    GALRARIX.Common.CommonFunctions.ScaleShapes(ref withBlock, factor, specified);
                 }
             }
             // The shapes are scaled first. PowerPacks shapes are not child controls, so

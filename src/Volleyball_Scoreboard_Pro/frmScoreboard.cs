@@ -154,16 +154,6 @@ namespace Volleyball_Scoreboard_Pro
                 My.MyProject.Forms.frmController.Hide();
         }
 
-        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
-        {
-            // As on the control screen: the shapes are not child controls, so the form's
-            // auto-scaling would leave the frames at their designed size.
-            var withBlock = ShapeContainer1;
-            CommonFunctions.ScaleShapes(ref withBlock, factor, specified);
-            ShapeContainer1 = withBlock;
-            base.ScaleControl(factor, specified);
-        }
-
         internal void frmScoreboard_KeyUp(object sender, KeyEventArgs e)
         {
             Keys KeyPressed;
@@ -177,13 +167,12 @@ namespace Volleyball_Scoreboard_Pro
 
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
-            // PowerPacks shapes (the frames, the set dots in the set panels) are not child controls,
-            // so base.ScaleControl would not move them. They scale in place and size as child
-            // controls do, also when Mono scales the form by its size alone.
+            // As on the control screen: the shapes (the frames, the set dots in the set panels) are
+            // not child controls, so the form's auto-scaling would leave them at their designed size.
             foreach (var oContainer in new[] { ShapeContainer1, ShapeContainer2, ShapeContainer3, ShapeContainer4, ShapeContainer5 })
             {
                 var tmpRef = oContainer;
-                CommonFunctions.ScaleShapes(ref tmpRef, factor, BoundsSpecified.All);
+                CommonFunctions.ScaleShapes(ref tmpRef, factor, specified);
             }
             base.ScaleControl(factor, specified);
         }

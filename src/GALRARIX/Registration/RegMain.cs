@@ -243,8 +243,9 @@ namespace GALRARIX.Registration
                     lblNotice.Name = NoticeName;
                     lblNotice.Text = "Unregistered";
                     lblNotice.AutoSize = true;
-                    lblNotice.BackColor = Color.Yellow;
-                    lblNotice.ForeColor = Color.Black;
+                    // The program recolours every label's text (white by default), so the ground is dark.
+                    lblNotice.BackColor = Color.DarkRed;
+                    lblNotice.ForeColor = Color.White;
                     oContainer.Controls.Add(lblNotice);
                     lblNotice.Location = new Point(0, oContainer.ClientSize.Height - lblNotice.PreferredHeight);
                     lblNotice.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
