@@ -16,7 +16,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         private bool m_bVisible = true;
 
         public event EventHandler Enter;
-        public event EventHandler Click;
         public event PreviewKeyDownEventHandler PreviewKeyDown;
 
         public string Name { get; set; } = "";
@@ -92,11 +91,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         protected internal virtual void OnEnter(EventArgs e)
         {
             Enter?.Invoke(this, e);
-        }
-
-        protected internal virtual void OnClick(EventArgs e)
-        {
-            Click?.Invoke(this, e);
         }
 
         protected internal virtual void OnPreviewKeyDown(PreviewKeyDownEventArgs e)

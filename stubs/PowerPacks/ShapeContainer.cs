@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace Microsoft.VisualBasic.PowerPacks
 {
     /// <summary>
-    /// Hosts shapes: paints them over its parent's background and passes mouse clicks, focus and
-    /// keys on to the shape under the mouse.
+    /// Hosts shapes: paints them over its parent's background and passes the focus and keys on to
+    /// the shape clicked.
     /// </summary>
     public class ShapeContainer : Control
     {
@@ -67,16 +67,6 @@ namespace Microsoft.VisualBasic.PowerPacks
                 }
             }
             base.OnMouseDown(e);
-        }
-
-        protected override void OnMouseClick(MouseEventArgs e)
-        {
-            Shape s = ShapeAt(e.Location);
-            if (s != null)
-            {
-                s.OnClick(EventArgs.Empty);
-            }
-            base.OnMouseClick(e);
         }
 
         protected override void OnLeave(EventArgs e)
