@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace GALRARIX.Registration
 {
     /// <summary>
-    /// The start-up dialog. Only btnQuit gives Quit; the close box continues the trial like btnContinue.
+    /// The start-up dialog. btnQuit gives Quit; the close box continues the trial like btnContinue or,
+    /// with no trial to continue, gives Quit unless a serial was accepted.
     /// </summary>
     internal class frmRegStartUp : frmRegDialog
     {
@@ -70,7 +71,6 @@ namespace GALRARIX.Registration
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            // Without a trial to continue, closing the box (or Continue) is Quit unless a serial was accepted.
             if (!m_oReg.IsTrialUnlimited && !m_oReg.AnyCodeRegistered)
             {
                 Result = RegMain.VerifyRegReturn.Quit;
