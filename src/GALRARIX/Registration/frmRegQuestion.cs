@@ -26,6 +26,8 @@ namespace GALRARIX.Registration
             btnNo = AddButton("btnNo", "&No", btnNo_Click);
             btnYes = AddButton("btnYes", "&Yes", btnYes_Click);
             AcceptButton = btnYes;
+            // Enter presses the focused button, so the focus starts on Yes, not on the first button (No).
+            ActiveControl = btnYes;
         }
 
         private void btnYes_Click(object sender, EventArgs e)

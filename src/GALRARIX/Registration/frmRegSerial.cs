@@ -30,6 +30,8 @@ namespace GALRARIX.Registration
             btnOK = AddButton("btnOK", "OK", btnOK_Click);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
+            // The serial is typed at once: the focus would otherwise start on the first button.
+            ActiveControl = txtSerial;
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -38,6 +38,11 @@ namespace GALRARIX.Registration
             btnContinue = AddButton("btnContinue", "&Continue Trial", btnContinue_Click);
             btnContinue.Visible = Reg.IsTrialUnlimited;
             AcceptButton = btnContinue;
+            // Enter presses the focused button, so the focus starts on Continue, not on the first button (Quit).
+            if (Reg.IsTrialUnlimited)
+            {
+                ActiveControl = btnContinue;
+            }
         }
 
         private void btnContinue_Click(object sender, EventArgs e)
