@@ -2644,14 +2644,15 @@ namespace Volleyball_Scoreboard_Pro
 
         private void btnGamesWonHMinus1_Click(object sender, System.EventArgs e)
         {
-            // Same conversion as the plus button, and no count goes below zero.
-            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonH.Value = Conversions.ToString(Math.Max(0d, Conversion.Val(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonH.Value) - 1d));
+            // Same conversion as the plus button, with no lower bound here: "0" becomes "-1" and
+            // "" becomes "-1".
+            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonH.Value = Conversions.ToString(Conversion.Val(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonH.Value) - 1d);
         }
 
         private void btnGamesWonVMinus1_Click(object sender, System.EventArgs e)
         {
-            // Visitor counterpart of btnGamesWonHMinus1_Click.
-            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonV.Value = Conversions.ToString(Math.Max(0d, Conversion.Val(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonV.Value) - 1d));
+            // Visitor counterpart of btnGamesWonHMinus1_Click; "0" becomes "-1" here too.
+            Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonV.Value = Conversions.ToString(Conversion.Val(Volleyball_Scoreboard_Pro.My.MyProject.Forms.frmScoreboard.hGamesWonV.Value) - 1d);
         }
 
         private void lblTimeout_Click(object sender, System.EventArgs e)

@@ -459,7 +459,7 @@ namespace Volleyball_Scoreboard_Pro
 
 		internal void ScoreHomeMinus1()
 		{
-			hScoreH.Value = Conversions.ToString(Math.Max(0, Microsoft.VisualBasic.Conversion.Val(hScoreH.Value) - 1));
+			hScoreH.Value = Conversions.ToString((Microsoft.VisualBasic.Conversion.Val(hScoreH.Value) - 1));
 		}
 
 		internal void ScoreVisitorPlus1()
@@ -469,7 +469,7 @@ namespace Volleyball_Scoreboard_Pro
 
 		internal void ScoreVisitorMinus1()
 		{
-			hScoreV.Value = Conversions.ToString(Math.Max(0, Microsoft.VisualBasic.Conversion.Val(hScoreV.Value) - 1));
+			hScoreV.Value = Conversions.ToString((Microsoft.VisualBasic.Conversion.Val(hScoreV.Value) - 1));
 		}
 
 		/// <summary>
