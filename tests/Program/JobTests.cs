@@ -170,8 +170,7 @@ namespace Tests.Program
             Assert.False(Running());
             Assert.True(F.Ui(() => F.Board.lblTimeout.Visible && F.Controller.lblTimeout.Visible));
             Thread.Sleep(200);
-            string strTimeout = Shown("ledtPeriodTime");
-            Assert.True(strTimeout.StartsWith("29.") || strTimeout == "0:29", strTimeout);
+            Assert.Equal("0:29", Shown("ledtPeriodTime"));
             F.Click(F.Controller.btnTimeOut);
             Assert.False(F.Ui(() => F.Board.lblTimeout.Visible || F.Controller.lblTimeout.Visible));
             Assert.StartsWith("19:5", Shown("ledtPeriodTime"));
@@ -209,8 +208,7 @@ namespace Tests.Program
         public void Buzzer_SoundsWhileTheKeyOrButtonIsHeld()
         {
             F.ShowControlScreen();
-            FieldInfo fiOn = typeof(Volleyball_Scoreboard_Pro.frmScoreboard).GetField("m_bBuzzerOn", BindingFlags.NonPublic | BindingFlags.Instance);
-            Func<bool> On = () => F.Ui(() => (bool)fiOn.GetValue(F.Board));
+            Func<bool> On = F.BuzzerOn;
             F.Ui(() => ProgramFixture.Press(F.Board, Keys.B, Up: false));
             F.Ui(() => ProgramFixture.Press(F.Board, Keys.B, Up: false));
             Assert.True(On());

@@ -162,6 +162,14 @@ namespace Tests.Program
             Board.EndInvoke(Result);
         }
 
+        /// <summary>
+        /// Whether the buzzer sounds (silent here, so its flag tells).
+        /// </summary>
+        internal bool BuzzerOn()
+        {
+            return Ui(() => (bool)typeof(frmScoreboard).GetField("m_bBuzzerOn", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Board));
+        }
+
         internal static Dictionary<string, string> Texts(Control Parent, params string[] Names)
         {
             return Names.ToDictionary(n => n, n => Parent.Controls.Find(n, true)[0].Text);
