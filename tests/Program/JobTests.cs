@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Volleyball_Scoreboard_Pro;
@@ -225,11 +223,11 @@ namespace Tests.Program
         {
             F.ShowControlScreen();
             F.NewMatch();
-            F.Key(F.Board, Keys.H, Keys.W, Keys.H, Keys.V, Keys.S, Keys.Right);
+            F.Key(F.Board, Keys.H, Keys.W, Keys.V, Keys.W, Keys.H, Keys.W, Keys.V, Keys.W, Keys.H, Keys.V, Keys.S, Keys.Right);
             IAsyncResult ar = F.Begin(() => ProgramFixture.Press(F.Board, Keys.M));
             F.Answer("Start new match?", "No");
             F.End(ar);
-            Assert.Equal("1 1", Shown("lednScoreHome") + " " + Shown("lednGame1H"));
+            Assert.Equal("1 1 0", Shown("lednScoreHome") + " " + Shown("lednGame1H") + " " + Shown("lednGame4H"));
             Assert.True(Running());
 
             ar = F.Begin(() => ProgramFixture.Click(F.Controller.btnNewGame));
@@ -265,13 +263,13 @@ namespace Tests.Program
             F.Options(Change, Ok: false);
             Assert.Equal("Reserved In use", strShort);
             Assert.Equal("Field Name", F.Ui(() => F.Board.lblTitle.Text));
-            F.Key(F.Board, Keys.G, Keys.H);
-            Assert.Equal("1", F.Ui(() => F.Board.hScoreH.Value));
+            F.Key(F.Board, Keys.G, Keys.H, Keys.H);
+            Assert.Equal("2", F.Ui(() => F.Board.hScoreH.Value));
 
             F.Options(Change);
             Assert.Equal("Final Eagles", F.Ui(() => F.Board.lblTitle.Text + " " + F.Board.lblTeamNameHome.Text));
-            F.Key(F.Board, Keys.G, Keys.H);
-            Assert.Equal("2", F.Ui(() => F.Board.hScoreH.Value));
+            F.Key(F.Board, Keys.G, Keys.H, Keys.G);
+            Assert.Equal("4", F.Ui(() => F.Board.hScoreH.Value));
 
             F.Restart();
             Assert.Equal("Final", F.AtStart["lblTitle"]);
@@ -282,7 +280,7 @@ namespace Tests.Program
             F.Options(frm =>
             {
                 F.Ui(() => frm.TabControl1.SelectedTab = frm.TabPage1);
-                F.ClickAndAnswer(frm, frm.btnResetKeys, "Reset All Keys?", "Yes");
+                F.ClickAndAnswer(frm.btnResetKeys, "Reset All Keys?", "Yes");
                 F.Ui(() =>
                 {
                     Assert.Equal(Keys.H, frm.ksScoreHPlus1.KeyCode);
@@ -378,7 +376,7 @@ namespace Tests.Program
                 });
                 if (F.Ui(() => F.Board.m_oRemoteServer.Running))
                     F.Ui(() => ProgramFixture.Click(colParts.First(c => c.Text == "Stop")));
-                Assert.Contains("Web Remote", F.ClickAndAnswer(frm, colParts.First(c => c.Text == "Start"), "frmRegQuestion", "btnNo"));
+                Assert.Contains("Web Remote", F.ClickAndAnswer(colParts.First(c => c.Text == "Start"), "frmRegQuestion", "btnNo"));
                 Assert.Equal("Stopped", F.Ui(() => colParts.OfType<Label>().Last().Text));
             }, Ok: false);
             Assert.False(F.Ui(() => F.Board.m_oRemoteServer.Running));

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -65,7 +64,7 @@ namespace Tests.Program
                 StartTrialOffered = btnContinue.Visible;
                 Click(btnContinue);
             });
-            Form frmSplash = WaitForm(f => f.Name == "frmSplash");
+            WaitForm(f => f.Name == "frmSplash");
             Stopwatch swSplash = Stopwatch.StartNew();
             Form frmHelp = WaitForm(f => f.Text.EndsWith(" Help"));
             SplashSeconds = swSplash.Elapsed.TotalSeconds;
@@ -318,9 +317,9 @@ namespace Tests.Program
         }
 
         /// <summary>
-        /// Clicks a control of the open Options, then answers the dialog it opens.
+        /// Clicks a control, then answers the dialog it opens.
         /// </summary>
-        internal string ClickAndAnswer(Form frm, Control Target, string Dialog, string Button)
+        internal string ClickAndAnswer(Control Target, string Dialog, string Button)
         {
             IAsyncResult ar = Begin(() => Click(Target));
             string strMessage = Answer(Dialog, Button);
@@ -339,7 +338,7 @@ namespace Tests.Program
             Options(frm =>
             {
                 Ui(() => frm.TabControl1.SelectedTab = frm.TabPage5);
-                ClickAndAnswer(frm, frm.chkShowControlScreen, "frmRegQuestion", "btnYes");
+                ClickAndAnswer(frm.chkShowControlScreen, "frmRegQuestion", "btnYes");
             });
             Assert.True(Ui(() => Controller.Visible));
         }
@@ -362,7 +361,7 @@ namespace Tests.Program
                     frm.roRemote.Controls.OfType<CheckBox>().Single().Checked = true;
                     return frm.roRemote.Controls.Cast<Control>().ToArray();
                 });
-                ClickAndAnswer(frm, colParts.First(c => c.Text == "Start"), "frmRegQuestion", "btnYes");
+                ClickAndAnswer(colParts.First(c => c.Text == "Start"), "frmRegQuestion", "btnYes");
                 RemoteUrl = Ui(() => colParts.OfType<Label>().Last().Text).Replace("Running at ", "");
             });
             return RemoteUrl;
