@@ -34,19 +34,11 @@ namespace GALRARIX.Common
             if (Items == null)
             {
                 Items = new Collection();
-                CollectItems(Target, typeof(LEDNumber), Items);
-                CollectItems(Target, typeof(LEDTime), Items);
+                CollectItems(Target, typeof(LEDDisplay), Items);
             }
-            foreach (object o in Items)
+            foreach (LEDDisplay o in Items)
             {
-                if (o is LEDNumber)
-                {
-                    ((LEDNumber)o).DigitType = DigitType;
-                }
-                else if (o is LEDTime)
-                {
-                    ((LEDTime)o).DigitType = DigitType;
-                }
+                o.DigitType = DigitType;
             }
         }
 

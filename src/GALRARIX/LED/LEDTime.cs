@@ -1,77 +1,25 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace GALRARIX.LED
 {
-    public class LEDTime : UserControl
+    public class LEDTime : LEDDisplay
     {
         public enum TextModeEnum
         {
             Interpreted
         }
 
-        private LEDTypeEnum m_eDigitType = LEDTypeEnum.Segments;
-        private Font m_oFontDigitFont;
-        private int m_lFontSize;
-        private int m_lPaddingHoriz;
-        private int m_lPaddingVertical;
         private int m_lPaddingSeparator;
-        private int m_lSpacing;
         private long[] m_aParts = { 99, 99 };
         private Color m_cSeparatorColor = Color.White;
         private bool m_bShowSeparators = true;
         private TextModeEnum m_eTextMode = TextModeEnum.Interpreted;
 
-        public LEDTime()
-        {
-            SetStyle(ControlStyles.Selectable | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint |
-                ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
-            TabStop = true;
-            base.Text = "";
-        }
-
-        public LEDTypeEnum DigitType
-        {
-            get { return m_eDigitType; }
-            set { m_eDigitType = value; Invalidate(); }
-        }
-
-        public Font FontDigitFont
-        {
-            get { return m_oFontDigitFont ?? Font; }
-            set { m_oFontDigitFont = value; Invalidate(); }
-        }
-
-        public int FontSize
-        {
-            get { return m_lFontSize; }
-            set { m_lFontSize = value; Invalidate(); }
-        }
-
-        public int PaddingHoriz
-        {
-            get { return m_lPaddingHoriz; }
-            set { m_lPaddingHoriz = value; Invalidate(); }
-        }
-
-        public int PaddingVertical
-        {
-            get { return m_lPaddingVertical; }
-            set { m_lPaddingVertical = value; Invalidate(); }
-        }
-
         public int PaddingSeparator
         {
             get { return m_lPaddingSeparator; }
             set { m_lPaddingSeparator = value; Invalidate(); }
-        }
-
-        public int Spacing
-        {
-            get { return m_lSpacing; }
-            set { m_lSpacing = value; Invalidate(); }
         }
 
         // The largest value of each part, most significant first ({ 99, 99 }: minutes and seconds).
@@ -99,38 +47,7 @@ namespace GALRARIX.LED
             set { m_eTextMode = value; Invalidate(); }
         }
 
-        [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public override string Text
-        {
-            get { return base.Text; }
-            set { base.Text = value ?? ""; }
-        }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            Invalidate();
-            base.OnTextChanged(e);
-        }
-
-        // Left and Right (possession) and Tab (next element) go on to the form's KeyDown.
-        protected override bool IsInputKey(Keys keyData)
-        {
-            return keyData == Keys.Left || keyData == Keys.Right || keyData == Keys.Tab || base.IsInputKey(keyData);
-        }
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            Select();
-            base.OnMouseDown(e);
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            DrawDigits(e.Graphics);
-        }
-
-        internal void DrawDigits(Graphics g)
+        internal override void DrawDigits(Graphics g)
         {
             int[] aGroupPlaces = new int[Parts.Length];
             for (int l = 0; l < Parts.Length; l++)
