@@ -853,7 +853,6 @@ namespace Volleyball_Scoreboard_Pro
 			m_oRemoteServer.ClearGroupBoxes();
 			m_oRemoteServer.TokenHandler = m_oContentTokenHandler;
 			m_oRemoteServer.PageTitle = "{Title}";
-			RemoteSetTokens();
 
 			m_oRemoteBoxScoreHChange.Add(m_oRemoteScoreH);
 			m_oRemoteBoxScoreVChange.Add(m_oRemoteScoreV);
