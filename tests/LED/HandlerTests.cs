@@ -16,6 +16,7 @@ namespace Tests.LED
         private class KeyedLEDNumber : LEDNumber
         {
             public void Press(Keys k) { OnKeyDown(new KeyEventArgs(k)); }
+            public void Enter() { OnEnter(EventArgs.Empty); }
         }
 
         private class KeyedLEDTime : LEDTime
@@ -131,7 +132,7 @@ namespace Tests.LED
         }
 
         [Fact]
-        public void TypedDigitsStayWithinMaxValueAndShowOnEveryLED()
+        public void TypedEntryIsTheValueWithinMaxValueAndShowsOnEveryLED()
         {
             NumberHandler hNumber = new NumberHandler();
             hNumber.ClearKey = Keys.Back;
@@ -144,9 +145,10 @@ namespace Tests.LED
             hNumber.AddLEDNumber(ref oBoard);
             hNumber.AddLEDNumber(ref oControl);
 
-            oKeyed.Press(Keys.D2);
+            hNumber.Value = "3";
+            oKeyed.Press(Keys.D1);
             oKeyed.Press(Keys.NumPad5);
-            Assert.Equal("25", hNumber.Value);
+            Assert.Equal("15", hNumber.Value);
             oKeyed.Press(Keys.D3);
             Assert.Equal("3", hNumber.Value);
             oKeyed.Press(Keys.D7);
@@ -157,11 +159,15 @@ namespace Tests.LED
             Assert.Equal("", oControl.Text);
             oKeyed.Press(Keys.Subtract);
             Assert.Equal("0", oBoard.Text);
+            oKeyed.Press(Keys.D1);
+            oKeyed.Enter();
+            oKeyed.Press(Keys.D2);
+            Assert.Equal("2", hNumber.Value);
 
             hNumber.Value = "99";
             oKeyed.Press(Keys.Add);
             Assert.Equal("99", oControl.Text);
-            Assert.Equal(new[] { "2", "25", "3", "37", "38", "", "0", "99" }, colChanges);
+            Assert.Equal(new[] { "3", "1", "15", "3", "37", "38", "", "0", "1", "2", "99" }, colChanges);
         }
     }
 }

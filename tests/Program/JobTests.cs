@@ -252,7 +252,8 @@ namespace Tests.Program
                     frm.tsTitle.Text = "Final";
                     frm.tsTeamNameHome.Text = "Eagles";
                     frm.TabControl1.SelectedTab = frm.TabPage1;
-                    ProgramFixture.Click(frm.ksScoreHPlus1);
+                    ProgramFixture.Click(frm.ksScoreHPlus1.Controls[1]);
+                    Assert.Equal(Color.Yellow, frm.ksScoreHPlus1.Controls[1].BackColor);
                     ProgramFixture.Press(frm, Keys.F1);
                     strShort = frm.ksScoreHPlus1.Controls[1].Text;
                     ProgramFixture.Press(frm, Keys.V);

@@ -11,6 +11,8 @@ namespace GALRARIX.Handlers
         private List<LEDNumber> m_colLEDs = new List<LEDNumber>();
         private string m_strValue = "";
         private Keys m_kClearKey = Keys.None;
+        // What has been typed into a focused LED since it got the focus.
+        private string m_strEntry = "";
 
         public delegate void ValueChangedEventHandler(string NewValue);
         public event ValueChangedEventHandler ValueChanged;
@@ -47,6 +49,12 @@ namespace GALRARIX.Handlers
             m_colLEDs.Add(Target);
             Target.Text = m_strValue;
             Target.KeyDown += LED_KeyDown;
+            Target.Enter += LED_Enter;
+        }
+
+        private void LED_Enter(object sender, EventArgs e)
+        {
+            m_strEntry = "";
         }
 
         // Keys reach an LED only while it has the focus.
@@ -58,15 +66,17 @@ namespace GALRARIX.Handlers
 
             if (lDigit >= 0)
             {
-                // A digit is appended; when that passes MaxValue the digit starts a new number.
-                long lNew = (long)Microsoft.VisualBasic.Conversion.Val(m_strValue + lDigit.ToString());
-                if (lNew > oLED.MaxValue)
-                    lNew = lDigit;
+                // A digit is added to the entry; when that passes MaxValue the digit starts a new entry.
+                m_strEntry += lDigit.ToString();
+                if ((long)Microsoft.VisualBasic.Conversion.Val(m_strEntry) > oLED.MaxValue)
+                    m_strEntry = lDigit.ToString();
+                long lNew = (long)Microsoft.VisualBasic.Conversion.Val(m_strEntry);
                 if (lNew <= oLED.MaxValue)
                     Value = lNew.ToString();
             }
             else if (e.KeyCode == ClearKey && ClearKey != Keys.None)
             {
+                m_strEntry = "";
                 Value = "";
             }
             else if (e.KeyCode == Keys.Add)

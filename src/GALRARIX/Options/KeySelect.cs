@@ -129,14 +129,15 @@ namespace GALRARIX.Options
             ttRefusal.Hide(lblKey);
         }
 
+        // Select rather than Focus: Mono raises Enter, which shows BackColorActive, only through Select.
         private void Part_Click(object sender, EventArgs e)
         {
-            Focus();
+            Select();
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            Focus();
+            Select();
             base.OnMouseDown(e);
         }
 
