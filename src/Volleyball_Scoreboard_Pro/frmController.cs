@@ -1956,17 +1956,21 @@ namespace Volleyball_Scoreboard_Pro
             get { return _btnGamesWonHMinus1; }
             set
             {
-                // Only Click is hooked on the sets-won minus buttons. Unlike the plus buttons,
-                // focus here does not clear the highlight, and arrow keys are not made input keys.
                 EventHandler handler = btnGamesWonHMinus1_Click;
+                PreviewKeyDownEventHandler handler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler handler3 = HighlightNothing_Enter;
                 if (_btnGamesWonHMinus1 != null)
                 {
                     _btnGamesWonHMinus1.Click -= handler;
+                    _btnGamesWonHMinus1.PreviewKeyDown -= handler2;
+                    _btnGamesWonHMinus1.Enter -= handler3;
                 }
                 _btnGamesWonHMinus1 = value;
                 if (_btnGamesWonHMinus1 != null)
                 {
                     _btnGamesWonHMinus1.Click += handler;
+                    _btnGamesWonHMinus1.PreviewKeyDown += handler2;
+                    _btnGamesWonHMinus1.Enter += handler3;
                 }
             }
         }
@@ -1977,16 +1981,21 @@ namespace Volleyball_Scoreboard_Pro
             get { return _btnGamesWonVMinus1; }
             set
             {
-                // Same Click-only wiring as btnGamesWonHMinus1.
                 EventHandler handler = btnGamesWonVMinus1_Click;
+                PreviewKeyDownEventHandler handler2 = ArrowKeys_PreviewKeyDown;
+                EventHandler handler3 = HighlightNothing_Enter;
                 if (_btnGamesWonVMinus1 != null)
                 {
                     _btnGamesWonVMinus1.Click -= handler;
+                    _btnGamesWonVMinus1.PreviewKeyDown -= handler2;
+                    _btnGamesWonVMinus1.Enter -= handler3;
                 }
                 _btnGamesWonVMinus1 = value;
                 if (_btnGamesWonVMinus1 != null)
                 {
                     _btnGamesWonVMinus1.Click += handler;
+                    _btnGamesWonVMinus1.PreviewKeyDown += handler2;
+                    _btnGamesWonVMinus1.Enter += handler3;
                 }
             }
         }

@@ -83,6 +83,13 @@ namespace Tests.Common
                 oSlides.SlideAdvance();
                 Assert.Equal(1, Position(0));
                 Assert.Equal(1, Position(1));
+
+                // Reloading, and showing again after hiding, close the presentation they leave.
+                oSlides.Reload();
+                Assert.Equal(2, oSlides.objPresSet.Count);
+                oSlides.PresentationWindows[0].HideWindow(true);
+                oSlides.ShowWindow(frmOne);
+                Assert.Equal(2, oSlides.objPresSet.Count);
             }
             finally
             {

@@ -95,8 +95,12 @@ namespace Tests.Program
                 F.Controller.btnGamesWonVPlus1, F.Controller.btnGamesWonVPlus1);
             Assert.Equal("1", Shown("lednGamesWonH"));
             Assert.Equal("2", Shown("lednGamesWonV"));
-            F.Click(F.Controller.btnGamesWonVMinus1);
+            F.Click(F.Controller.lblCreatedBy, F.Controller.lednGame1H, F.Controller.btnGamesWonVMinus1);
             Assert.Equal("1", Shown("lednGamesWonV"));
+            // Like every other button, it clears the highlight and lets the arrow keys through to the board.
+            Assert.False(F.Ui(() => F.Controller.MyHighlight.Visible));
+            F.Key(F.Controller, Keys.Left);
+            Assert.Equal(Color.Orange, F.Ui(() => F.Board.lblPossHome.ForeColor));
         }
 
         [Fact]

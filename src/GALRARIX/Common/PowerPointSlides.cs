@@ -336,6 +336,7 @@ namespace GALRARIX.Common
             R.X = Bounds.Left * 72 / g.DpiX;
             R.Width = Bounds.Width * 72 / g.DpiX;
             R.Height = Bounds.Height * 72 / g.DpiY;
+            g.Dispose();
 
             return R;
         }
@@ -629,6 +630,12 @@ namespace GALRARIX.Common
                     return;
                 }
 
+                // A hide still running would end the show after this has checked it.
+                if (thdHide != null)
+                {
+                    thdHide.Join();
+                }
+
                 if (ForceReload & (SlideShowWin != null))
                 {
                     PowerPointSlideShow.CurrentSlide = SlideShowWin.View.CurrentShowPosition;
@@ -637,6 +644,10 @@ namespace GALRARIX.Common
 
                 if ((SlideShowWin == null | ForceReload) & My.MyProject.Computer.FileSystem.FileExists(PowerPointSlideShow.mSlideShowPath))
                 {
+                    if (objPres != null)
+                    {
+                        objPres.Close();
+                    }
                     objPres = PowerPointSlideShow.objPresSet.Open(PowerPointSlideShow.mSlideShowPath, MsoTriState.msoFalse, MsoTriState.msoFalse, MsoTriState.msoFalse);
                     objPres.SlideShowSettings.AdvanceMode = PpSlideShowAdvanceMode.ppSlideShowUseSlideTimings;
                     objPres.SlideShowSettings.LoopUntilStopped = MsoTriState.msoCTrue;
@@ -664,9 +675,12 @@ namespace GALRARIX.Common
                 }
             }
 
+            private Thread thdHide;
+
             internal void HideWindow(bool ForceSynchronous = false)
             {
                 Thread thd = new Thread(HideWindowSub);
+                thdHide = thd;
                 thd.Start();
                 if (ForceSynchronous)
                 {
@@ -708,6 +722,7 @@ namespace GALRARIX.Common
                     try
                     {
                         SlideShowWin.View.Exit();
+                        objPres.Close();
                     }
                     catch (Exception ex)
                     {

@@ -901,6 +901,8 @@ namespace GALRARIX.Common
         {
             if (Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Microsoft.VisualBasic.CompilerServices.Operators.NotObject(m_Loaded)))
                 return;
+            System.Drawing.Region rgnOld = Region;
+            System.Drawing.Region rgnOldPanel = pnlStretch.Region;
             switch (mDisplayMode)
             {
                 case DisplayModeEnum.Floating:
@@ -919,17 +921,29 @@ namespace GALRARIX.Common
                         break;
                     }
             }
+            if (rgnOld != null)
+            {
+                rgnOld.Dispose();
+            }
+            if (rgnOldPanel != null)
+            {
+                rgnOldPanel.Dispose();
+            }
         }
 
         private System.Drawing.Region GetRoundedRectangleRegion(System.Drawing.Size RegionSize)
         {
-            System.Drawing.Drawing2D.GraphicsPath gp = this.RoundedRectangle(new Rectangle(new Point(0, 0), RegionSize), checked((int)mRoundedCorners));
-            return new System.Drawing.Region(gp);
+            using (System.Drawing.Drawing2D.GraphicsPath gp = this.RoundedRectangle(new Rectangle(new Point(0, 0), RegionSize), checked((int)mRoundedCorners)))
+            {
+                return new System.Drawing.Region(gp);
+            }
         }
         private System.Drawing.Region GetRectangleRegion(System.Drawing.Size RegionSize)
         {
-            System.Drawing.Drawing2D.GraphicsPath gp = this.RoundedRectangle(new Rectangle(new Point(0, 0), RegionSize), 0);
-            return new System.Drawing.Region(gp);
+            using (System.Drawing.Drawing2D.GraphicsPath gp = this.RoundedRectangle(new Rectangle(new Point(0, 0), RegionSize), 0))
+            {
+                return new System.Drawing.Region(gp);
+            }
         }
     }
 }

@@ -17,11 +17,13 @@ namespace Microsoft.Office.Interop.PowerPoint
         internal List<Slide> lSlides = new List<Slide>();
         private SlideShowSettings m_oSettings;
         private List<SlideShowWindow> m_oWindows = new List<SlideShowWindow>();
+        private Presentations m_oOwner;
 
         // Reads the slide list (ppt/presentation.xml, in show order) and each slide's advance time
         // (<p:transition advTm="ms">) from the .pptx package.
-        internal Presentation(string FileName)
+        internal Presentation(string FileName, Presentations Owner)
         {
+            m_oOwner = Owner;
             using (FileStream oFile = File.OpenRead(FileName))
             using (ZipArchive oZip = new ZipArchive(oFile, ZipArchiveMode.Read))
             {
@@ -69,6 +71,12 @@ namespace Microsoft.Office.Interop.PowerPoint
                 m_oWindows.Add(oWin);
             }
             return oWin;
+        }
+
+        public void Close()
+        {
+            EndShows();
+            m_oOwner.Remove(this);
         }
 
         internal void EndShows()

@@ -14,12 +14,31 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         public Presentation Open(string FileName, MsoTriState ReadOnly, MsoTriState Untitled, MsoTriState WithWindow)
         {
-            Presentation oPres = new Presentation(FileName);
+            Presentation oPres = new Presentation(FileName, this);
             lock (m_oOpened)
             {
                 m_oOpened.Add(oPres);
             }
             return oPres;
+        }
+
+        public int Count
+        {
+            get
+            {
+                lock (m_oOpened)
+                {
+                    return m_oOpened.Count;
+                }
+            }
+        }
+
+        internal void Remove(Presentation Pres)
+        {
+            lock (m_oOpened)
+            {
+                m_oOpened.Remove(Pres);
+            }
         }
 
         internal void CloseAll()
