@@ -48,11 +48,7 @@ namespace GALRARIX.Common
                 {
                     m_oHungTimer.Dispose();
                 }
-                var _with1 = ThreadComplete;
-                if (_with1 != null)
-                {
-                    _with1(this);
-                }
+                ThreadComplete?.Invoke(this);
             }
         }
 
@@ -61,11 +57,7 @@ namespace GALRARIX.Common
         {
             if (!m_bDone)
             {
-                var _with1 = ThreadHung;
-                if (_with1 != null)
-                {
-                    _with1(this);
-                }
+                ThreadHung?.Invoke(this);
             }
         }
     }

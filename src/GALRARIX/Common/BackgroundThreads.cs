@@ -37,11 +37,7 @@ namespace GALRARIX.Common
         {
             RemoveThread(BT);
 
-            var _with1 = ThreadHung;
-            if (_with1 != null)
-            {
-                _with1();
-            }
+            ThreadHung?.Invoke();
         }
 
         private void ThreadCompleteInternal(BackgroundThread BT)

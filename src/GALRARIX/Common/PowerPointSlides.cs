@@ -192,21 +192,13 @@ namespace GALRARIX.Common
             {
                 if (value == true)
                 {
-                    var _with2 = ShowStart;
-                    if (_with2 != null)
-                    {
-                        _with2();
-                    }
+                    ShowStart?.Invoke();
 
                     mSlideShowRunning = true;
                 }
                 else
                 {
-                    var _with3 = HideStart;
-                    if (_with3 != null)
-                    {
-                        _with3();
-                    }
+                    HideStart?.Invoke();
 
                     foreach (var w in PresentationWindows)
                         w.mForm.BringToFront();

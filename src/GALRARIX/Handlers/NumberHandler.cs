@@ -32,9 +32,7 @@ namespace GALRARIX.Handlers
                 m_strValue = strNew;
                 foreach (LEDNumber oLED in m_colLEDs)
                     oLED.Text = m_strValue;
-                var _with1 = ValueChanged;
-                if (_with1 != null)
-                    _with1(m_strValue);
+                ValueChanged?.Invoke(m_strValue);
             }
         }
 

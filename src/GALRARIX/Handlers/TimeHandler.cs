@@ -62,9 +62,7 @@ namespace GALRARIX.Handlers
                     RefreshLEDs();
                 }
                 m_bRunning = value;
-                var _with1 = RunningChanged;
-                if (_with1 != null)
-                    _with1(m_bRunning);
+                RunningChanged?.Invoke(m_bRunning);
             }
         }
 
@@ -119,9 +117,7 @@ namespace GALRARIX.Handlers
                 return;
             Advance();
             RefreshLEDs();
-            var _with1 = TimeTicked;
-            if (_with1 != null)
-                _with1(m_tsTime);
+            TimeTicked?.Invoke(m_tsTime);
             if (Running && AtLimit())
                 Running = false;
         }

@@ -25,11 +25,7 @@ namespace GALRARIX.HttpRemote
         {
             if (Action == "click")
             {
-                var _with1 = Click;
-                if (_with1 != null)
-                {
-                    _with1();
-                }
+                Click?.Invoke();
             }
         }
     }

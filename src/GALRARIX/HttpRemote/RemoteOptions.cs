@@ -205,29 +205,17 @@ namespace GALRARIX.HttpRemote
             {
                 return;
             }
-            var _with1 = ConfigChanged;
-            if (_with1 != null)
-            {
-                _with1();
-            }
+            ConfigChanged?.Invoke();
         }
 
         private void btnStart_Click(object sender, EventArgs e)
         {
-            var _with1 = RunningChanged;
-            if (_with1 != null)
-            {
-                _with1(true);
-            }
+            RunningChanged?.Invoke(true);
         }
 
         private void btnStop_Click(object sender, EventArgs e)
         {
-            var _with1 = RunningChanged;
-            if (_with1 != null)
-            {
-                _with1(false);
-            }
+            RunningChanged?.Invoke(false);
         }
     }
 }
