@@ -2374,7 +2374,7 @@ namespace Volleyball_Scoreboard_Pro
         {
             // m_oWindowState is created only in Load. Saving here is not gated by
             // modScoreboard.SaveWindowState(); only the restore in frmController_Load checks it.
-            if ((object)m_oWindowState != null)
+            if (m_oWindowState != null)
             {
                 m_oWindowState.Save();
             }
@@ -2402,8 +2402,7 @@ namespace Volleyball_Scoreboard_Pro
 
         private void frmController_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            var eKeyCode = e.KeyCode;
-            if (eKeyCode == Keys.F11)
+            if (e.KeyCode == Keys.F11)
             {
                 // F11 toggles full screen for the controller window only and is not passed to the
                 // scoreboard. m_oWindowState exists only after Load, so this depends on Load
@@ -2472,7 +2471,7 @@ namespace Volleyball_Scoreboard_Pro
             // SizeChanged is hooked in the constructor before InitializeComponent, so it already
             // fires when the designer sets ClientSize. That is before Load has built m_oStretch,
             // and nothing may be stretched until the layout has been recorded.
-            if ((object)m_oStretch != null)
+            if (m_oStretch != null)
             {
                 // Cover and Uncover bracket the stretch. Keep any further layout work between the
                 // pair.
@@ -2483,7 +2482,7 @@ namespace Volleyball_Scoreboard_Pro
                 // After each resize the highlight is cleared rather than moved, just as after F11.
                 MyHighlight.SelectedElement(null, false);
                 //reset autosizes text labels
-                if ((object)tasTitle != null)
+                if (tasTitle != null)
                 {
                     // Load assigns m_oStretch before m_oWindowState.Load() can resize the form,
                     // and creates the auto-sizers only after that. SizeChanged can therefore run
@@ -2553,8 +2552,7 @@ namespace Volleyball_Scoreboard_Pro
         {
             // Arrow keys normally move focus between controls and never reach KeyDown. Marking
             // them as input keys lets them reach the form's KeyDown and from there the scoreboard.
-            // The non-short-circuit | evaluates all four comparisons, but the result equals ||.
-            if (e.KeyCode == Keys.Left | e.KeyCode == Keys.Right | e.KeyCode == Keys.Up | e.KeyCode == Keys.Down)
+            if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
             {
                 e.IsInputKey = true;
             }

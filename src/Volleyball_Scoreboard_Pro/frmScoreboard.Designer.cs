@@ -302,8 +302,7 @@ namespace Volleyball_Scoreboard_Pro {
 			this.ledtPeriodTime.PaddingHoriz = 8;
 			this.ledtPeriodTime.PaddingSeparator = 10;
 			this.ledtPeriodTime.PaddingVertical = 8;
-			var _with1 = this.ledtPeriodTime;
-			_with1.Parts = new long[] { 99, 99 };
+			this.ledtPeriodTime.Parts = new long[] { 99, 99 };
 			this.ledtPeriodTime.SeparatorColor = System.Drawing.Color.White;
 			this.ledtPeriodTime.ShowSeparators = true;
 			this.ledtPeriodTime.Size = new System.Drawing.Size(286, 108);

@@ -156,8 +156,7 @@ namespace Volleyball_Scoreboard_Pro
 
         internal void frmScoreboard_KeyUp(object sender, KeyEventArgs e)
         {
-            Keys KeyPressed;
-            KeyPressed = e.KeyCode;
+            Keys KeyPressed = e.KeyCode;
 
             if (KeyPressed == modScoreboard.SBOptions["Buzzer"])
             {
@@ -179,8 +178,7 @@ namespace Volleyball_Scoreboard_Pro
 
         internal void frmScoreboard_KeyDown(object sender, KeyEventArgs e)
         {
-            Keys KeyPressed;
-            KeyPressed = e.KeyCode;
+            Keys KeyPressed = e.KeyCode;
 
             if (KeyPressed == modScoreboard.SBOptions["StartStopClock"])
                 this.PeriodClockStartStop();

@@ -153,18 +153,15 @@ namespace GALRARIX.Common
 
         public static bool IsPowerPointInstalled()
         {
-            bool IsPowerPointInstalled = CheckPowerPointAutomation();
-
-            return IsPowerPointInstalled;
+            return CheckPowerPointAutomation();
         }
 
         static bool CheckPowerPointAutomation()
         {
-            object PowerPointApp = Registry.ClassesRoot.OpenSubKey("PowerPoint.Application", false);
-            var _with1 = PowerPointApp;
+            RegistryKey PowerPointApp = Registry.ClassesRoot.OpenSubKey("PowerPoint.Application", false);
             if (PowerPointApp != null)
             {
-                NewLateBinding.LateCall(_with1, null, "Close", new object[] { }, null, null, null, true);
+                PowerPointApp.Close();
                 return true;
             }
             return false;
@@ -380,12 +377,12 @@ namespace GALRARIX.Common
             if (!IsPowerPointInstalled())
                 return;
 
-            object win = SlideShowWindowFromRunningSlideShow();
+            SlideShowWindow win = SlideShowWindowFromRunningSlideShow();
 
             if (win == null)
                 return;
 
-            int slideNumber = Conversions.ToInteger(NewLateBinding.LateGet(NewLateBinding.LateGet(win, null, "View", new object[] { }, null, null, null), null, "CurrentShowPosition", new object[] { }, null, null, null));
+            int slideNumber = win.View.CurrentShowPosition;
 
             bool NewSlide = false;
 
@@ -398,12 +395,12 @@ namespace GALRARIX.Common
                 //Have we been on this slide longer than the required time?
                 double Tolerance = 0.5; //500ms
 
-                double Advance = System.Convert.ToDouble((SecondsOnSlide - tmrSlideAdvancer.Interval / 1000.0) - Tolerance);
+                double Advance = (SecondsOnSlide - tmrSlideAdvancer.Interval / 1000.0) - Tolerance;
 
                 float SlideTimeStillToPass = 0;
                 try
                 {
-                    SlideTimeStillToPass = Conversions.ToSingle(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(win, null, "View", new object[] { }, null, null, null), null, "Slide", new object[] { }, null, null, null), null, "SlideShowTransition", new object[] { }, null, null, null), null, "AdvanceTime", new object[] { }, null, null, null));
+                    SlideTimeStillToPass = win.View.Slide.SlideShowTransition.AdvanceTime;
                 }
                 catch (Exception ex)
                 {
@@ -418,7 +415,7 @@ namespace GALRARIX.Common
                     {
                         try
                         {
-                            NewLateBinding.LateCall(NewLateBinding.LateGet(win, null, "View", new object[] { }, null, null, null), null, "Next", new object[] { }, null, null, null, true);
+                            win.View.Next();
                             NewSlide = true;
                         }
                         catch (Exception ex)
@@ -437,7 +434,7 @@ namespace GALRARIX.Common
             }
 
             //We'll remember the current position with this variable for later computing
-            int CurrentShowPosition = Conversions.ToInteger(NewLateBinding.LateGet(NewLateBinding.LateGet(win, null, "View", new object[] { }, null, null, null), null, "CurrentShowPosition", new object[] { }, null, null, null));
+            int CurrentShowPosition = win.View.CurrentShowPosition;
             PrevSlideNumber = CurrentShowPosition;
 
             //If we've switched to a new slide then check that all the screens are on the same silde

@@ -128,11 +128,7 @@ namespace GALRARIX.Common
         private Screen InitScreen;
         private void pnlStretch_MouseDown(object sender, MouseEventArgs e)
         {
-            object oScreenPoint = Microsoft.VisualBasic.CompilerServices.NewLateBinding
-                .LateGet(sender, null, "PointToScreen",
-                    new object[] {new Point(e.X, e.Y)}, null,
-                    null, null);
-            Point screenPoint = oScreenPoint == null ? default(Point) : (Point)oScreenPoint;
+            Point screenPoint = ((Control)sender).PointToScreen(new Point(e.X, e.Y));
             Point pnlStretchPoint = pnlStretch.PointToClient(screenPoint);
             DraggingFromSides = NearSides(pnlStretchPoint);
             Dragging = true;
@@ -164,15 +160,7 @@ namespace GALRARIX.Common
 
         private void pnlStretch_MouseMove(object sender, MouseEventArgs e)
         {
-            Point ScreenMouseLocation = default;
-            {
-                object oScreenPoint = Microsoft.VisualBasic.CompilerServices.NewLateBinding
-                    .LateGet(sender, null, "PointToScreen",
-                        new object[] {new Point(e.X, e.Y)}, null,
-                        null, null);
-                Point ScreenPoint = oScreenPoint == null ? default(Point) : (Point)oScreenPoint;
-                ScreenMouseLocation = ScreenPoint;
-            }
+            Point ScreenMouseLocation = ((Control)sender).PointToScreen(new Point(e.X, e.Y));
 
             Size DragChange =
                 new Size(ScreenMouseLocation.X - InitMouseLocation.X,
@@ -200,64 +188,55 @@ namespace GALRARIX.Common
             {
                 Rectangle NewBoundsFormAndPanel =
                     mInitBoundsFormAndPanel;
+                if (!DraggingFromSides.Moving())
                 {
-                    Rectangle withBlock = NewBoundsFormAndPanel;
-                    if (!DraggingFromSides.Moving())
+                    Point AnchorPoint = this.AnchorPoint(NewBoundsFormAndPanel);
+                    Point MovingPoint = this.MovingPoint(NewBoundsFormAndPanel);
+                    Size NewSize =
+                        this.StretchBox(AnchorPoint, MovingPoint, DragChange);
+                    NewBoundsFormAndPanel =
+                        this.NewBoundsResized(AnchorPoint, NewSize);
+                }
+                else
+                {
+                    NewBoundsFormAndPanel.Location += DragChange;
+                    if (NewBoundsFormAndPanel.Top <
+                        SystemInformation.VirtualScreen.Top)
                     {
-                        Point AnchorPoint = this.AnchorPoint(withBlock);
-                        Point MovingPoint = this.MovingPoint(withBlock);
-                        Size NewSize =
-                            this.StretchBox(AnchorPoint, MovingPoint, DragChange);
-                        NewBoundsFormAndPanel =
-                            this.NewBoundsResized(AnchorPoint, NewSize);
+                        NewBoundsFormAndPanel.Y =
+                            SystemInformation.VirtualScreen.Top;
                     }
-                    else
+
+                    if (NewBoundsFormAndPanel.Bottom >
+                        SystemInformation.VirtualScreen.Bottom)
                     {
-                        NewBoundsFormAndPanel = withBlock;
-                        NewBoundsFormAndPanel.Location += DragChange;
-                        if (NewBoundsFormAndPanel.Top <
-                            SystemInformation.VirtualScreen.Top)
-                        {
-                            NewBoundsFormAndPanel.Y =
-                                SystemInformation.VirtualScreen.Top;
-                        }
+                        NewBoundsFormAndPanel.Y =
+                            SystemInformation.VirtualScreen.Bottom -
+                            NewBoundsFormAndPanel.Height;
+                    }
 
-                        if (NewBoundsFormAndPanel.Bottom >
-                            SystemInformation.VirtualScreen.Bottom)
-                        {
-                            NewBoundsFormAndPanel.Y =
-                                SystemInformation.VirtualScreen.Bottom -
-                                NewBoundsFormAndPanel.Height;
-                        }
+                    if (NewBoundsFormAndPanel.Left <
+                        SystemInformation.VirtualScreen.Left)
+                    {
+                        NewBoundsFormAndPanel.X =
+                            SystemInformation.VirtualScreen.Left;
+                    }
 
-                        if (NewBoundsFormAndPanel.Left <
-                            SystemInformation.VirtualScreen.Left)
-                        {
-                            NewBoundsFormAndPanel.X =
-                                SystemInformation.VirtualScreen.Left;
+                    if (NewBoundsFormAndPanel.Right >
+                        SystemInformation.VirtualScreen.Right)
+                    {
+                        NewBoundsFormAndPanel.X =
+                            SystemInformation.VirtualScreen.Right -
+                            NewBoundsFormAndPanel.Width;
+                    }
+                    if (DisplayMode == DisplayModeEnum.FullScreenWithBackgroundColor) {
+                        Screen NewScreen = Screen.FromPoint(ScreenMouseLocation);
+                        if (PreviousScreen != null && PreviousScreen.Bounds != NewScreen.Bounds) {
+                            WindowState = FormWindowState.Normal;
+                            base.Bounds = NewScreen.Bounds;
+                            WindowState = FormWindowState.Maximized;
                         }
-
-                        if (NewBoundsFormAndPanel.Right >
-                            SystemInformation.VirtualScreen.Right)
-                        {
-                            NewBoundsFormAndPanel.X =
-                                SystemInformation.VirtualScreen.Right -
-                                NewBoundsFormAndPanel.Width;
-                        }
-                        if (DisplayMode == DisplayModeEnum.FullScreenWithBackgroundColor) {
-                            object oPoint = Microsoft.VisualBasic.CompilerServices.NewLateBinding
-                                .LateGet(sender, null, "PointToScreen",
-                                    new object[] {new Point(e.X, e.Y)}, null,
-                                    null, null);
-                            Point p = oPoint == null ? default(Point) : (Point)oPoint;
-                            Screen NewScreen = Screen.FromPoint(p);
-                            if (!Microsoft.VisualBasic.Information.IsNothing(PreviousScreen) && PreviousScreen.Bounds != NewScreen.Bounds) {
-                                WindowState = FormWindowState.Normal;
-                                base.Bounds = NewScreen.Bounds;
-                                WindowState = FormWindowState.Maximized;
-                            }
-                            PreviousScreen = NewScreen;
-                        }
+                        PreviousScreen = NewScreen;
                     }
                 }
                 NewBoundsToFormAndPanel(NewBoundsFormAndPanel);
@@ -473,13 +452,13 @@ namespace GALRARIX.Common
         private int StretchHeightForWidth(int NewWidth)
         {
             return (int)Math.Round(
-                (double)(NewWidth * mDesignSize.Height / (double)mDesignSize.Width));
+                NewWidth * mDesignSize.Height / (double)mDesignSize.Width);
         }
 
         private int StretchWidthForHeight(int NewHeight)
         {
             return (int)Math.Round(
-                (double)(NewHeight * mDesignSize.Width / (double)mDesignSize.Height));
+                NewHeight * mDesignSize.Width / (double)mDesignSize.Height);
         }
 
         private Size ApplySizeConstraints(Size NewSize, Point AnchorPoint,
@@ -517,13 +496,13 @@ namespace GALRARIX.Common
                 if (NewSize.Width / (double)mDesignSize.Width > NewSize.Height / (double)mDesignSize.Height)
                 {
                     NewSize.Height =
-                        (int)System.Math.Round((double)(NewSize.Width * mDesignSize.Height / (double)mDesignSize.Width));
+                        (int)System.Math.Round(NewSize.Width * mDesignSize.Height / (double)mDesignSize.Width);
                 }
                 else
                 {
                     NewSize.Width =
-                        (int)System.Math.Round((double)(NewSize.Height * mDesignSize.Width /
-                                                 (double)mDesignSize.Height));
+                        (int)System.Math.Round(NewSize.Height * mDesignSize.Width /
+                                                 (double)mDesignSize.Height);
                 }
 
                 return NewSize;
@@ -552,13 +531,13 @@ namespace GALRARIX.Common
                 if (NewSize.Width / (double)mDesignSize.Width < NewSize.Height / (double)mDesignSize.Height)
                 {
                     NewSize.Height =
-                        (int)System.Math.Round((double)(NewSize.Width * mDesignSize.Height / (double)mDesignSize.Width));
+                        (int)System.Math.Round(NewSize.Width * mDesignSize.Height / (double)mDesignSize.Width);
                 }
                 else
                 {
                     NewSize.Width =
-                        (int)System.Math.Round((double)(NewSize.Height * mDesignSize.Width /
-                                                  (double)mDesignSize.Height));
+                        (int)System.Math.Round(NewSize.Height * mDesignSize.Width /
+                                                  (double)mDesignSize.Height);
                 }
 
                 return NewSize;
@@ -819,7 +798,7 @@ namespace GALRARIX.Common
             }
         }
 
-        private object m_Loaded;
+        private bool m_Loaded;
 
         private void StretchForm_Load(object sender, EventArgs e)
         {
@@ -845,13 +824,13 @@ namespace GALRARIX.Common
 
         private void StretchForm_SizeChanged(object sender, EventArgs e)
         {
-            SizeChangeEvent(RuntimeHelpers.GetObjectValue(sender), e);
+            SizeChangeEvent(sender, e);
             DrawCorners();
         }
 
         private void pnlStretch_SizeChanged(object sender, EventArgs e)
         {
-            SizeChangeEvent(RuntimeHelpers.GetObjectValue(sender), e);
+            SizeChangeEvent(sender, e);
             DrawCorners();
         }
 
@@ -899,7 +878,7 @@ namespace GALRARIX.Common
 
         private void DrawCorners()
         {
-            if (Microsoft.VisualBasic.CompilerServices.Conversions.ToBoolean(Microsoft.VisualBasic.CompilerServices.Operators.NotObject(m_Loaded)))
+            if (!m_Loaded)
                 return;
             System.Drawing.Region rgnOld = Region;
             System.Drawing.Region rgnOldPanel = pnlStretch.Region;
