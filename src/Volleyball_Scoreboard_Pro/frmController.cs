@@ -2385,14 +2385,14 @@ namespace Volleyball_Scoreboard_Pro
             {
                 // ScaleShapes takes its container by ref, and a property cannot be passed by ref.
                 // The local is passed and then written back.
-                var withBlock = ShapeContainer1;
-                GALRARIX.Common.CommonFunctions.ScaleShapes(ref withBlock, factor, specified);
-                ShapeContainer1 = withBlock;
+                var tmpRef = ShapeContainer1;
+                GALRARIX.Common.CommonFunctions.ScaleShapes(ref tmpRef, factor, specified);
+                ShapeContainer1 = tmpRef;
                 // The set dots in the set panels are scaled too.
-                foreach (var tmpRef in new[] { ShapeContainer2, ShapeContainer3, ShapeContainer4, ShapeContainer5 })
+                foreach (var oContainer in new[] { ShapeContainer2, ShapeContainer3, ShapeContainer4, ShapeContainer5 })
                 {
-                    withBlock = tmpRef;
-                    GALRARIX.Common.CommonFunctions.ScaleShapes(ref withBlock, factor, specified);
+                    tmpRef = oContainer;
+                    GALRARIX.Common.CommonFunctions.ScaleShapes(ref tmpRef, factor, specified);
                 }
             }
             // The shapes are scaled first. PowerPacks shapes are not child controls, so

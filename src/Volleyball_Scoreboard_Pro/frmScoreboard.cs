@@ -26,7 +26,7 @@ namespace Volleyball_Scoreboard_Pro
 
         private void ApplyOptions()
         {
-            var blnHideControlForm = Conversion.Val(modScoreboard.SBOptions.get_Text("ShowControlScreen")) == 1;
+            var blnShowControlForm = Conversion.Val(modScoreboard.SBOptions.get_Text("ShowControlScreen")) == 1;
             this.BackColor = modScoreboard.SBOptions.get_Color("FormBackground");
             My.MyProject.Forms.frmController.BackColor = modScoreboard.SBOptions.get_Color("FormBackground");
             SetOptionColor(this, typeof(LEDNumber), "BackColor", "NumberBackground");
@@ -83,7 +83,7 @@ namespace Volleyball_Scoreboard_Pro
 
             MyHighlight.Thickness = Convert.ToInt64(Math.Round(Conversion.Val(modScoreboard.SBOptions.get_Text("SelectedThicknes"))));
             My.MyProject.Forms.frmController.MyHighlight.Thickness = Convert.ToInt64(Math.Round(Conversion.Val(modScoreboard.SBOptions.get_Text("SelectedThicknes"))));
-            MyHighlight.HideHighlight = blnHideControlForm;
+            MyHighlight.HideHighlight = blnShowControlForm;
             MyHighlight.SelectedElement(null, false);
             My.MyProject.Forms.frmController.MyHighlight.SelectedElement(null, false);
 
@@ -148,7 +148,7 @@ namespace Volleyball_Scoreboard_Pro
             hGame4V.ClearKey = modScoreboard.SBOptions["ClearValue"];
 
             hTimeOutTime.CountUpToTime = modScoreboard.SBOptions.get_Time("TimeOutLength");
-            if (blnHideControlForm)
+            if (blnShowControlForm)
                 My.MyProject.Forms.frmController.Show();
             else
                 My.MyProject.Forms.frmController.Hide();

@@ -582,7 +582,7 @@ namespace GALRARIX.Common
             {
                 BoundsChanged();
             }
-            FormWindowState ly;
+            FormWindowState PrevWindowState;
             void BoundsChanged()
             {
                 if (mForm.WindowState == FormWindowState.Minimized)
@@ -594,13 +594,13 @@ namespace GALRARIX.Common
                 }
                 else
                 {
-                    if (ly == FormWindowState.Minimized & mForm.WindowState != FormWindowState.Minimized)
+                    if (PrevWindowState == FormWindowState.Minimized & mForm.WindowState != FormWindowState.Minimized)
                     {
                         ShowWindow();
                     }
                     SetPowerPointBounds(SlideShowWin);
                 }
-                ly = mForm.WindowState;
+                PrevWindowState = mForm.WindowState;
             }
 
             #endregion

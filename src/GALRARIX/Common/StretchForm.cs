@@ -41,9 +41,9 @@ namespace GALRARIX.Common
 
         private void RecalculateDraggableWidth()
         {
-            int iQuarterCornerRadius =
+            int iTwoThirdsCornerRadius =
                 (int)Math.Round(mRoundedCorners * 2 / 3.0);
-            DraggableBorderWidth = Math.Max(iQuarterCornerRadius, 15);
+            DraggableBorderWidth = Math.Max(iTwoThirdsCornerRadius, 15);
         }
 
         private void GetControlMouseMoves(ref Control ParentControl)
