@@ -294,7 +294,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.ledtPeriodTime.BackColor = System.Drawing.Color.Black;
 			this.ledtPeriodTime.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.ledtPeriodTime.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.ledtPeriodTime.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.ledtPeriodTime.FontSize = 92;
 			this.ledtPeriodTime.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
 			this.ledtPeriodTime.Location = new System.Drawing.Point(333, 74);
@@ -315,7 +315,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednScoreHome.BackColor = System.Drawing.Color.Black;
 			this.lednScoreHome.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednScoreHome.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednScoreHome.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednScoreHome.FontSize = 92;
 			this.lednScoreHome.ForeColor = System.Drawing.Color.Red;
 			this.lednScoreHome.Location = new System.Drawing.Point(97, 233);
@@ -332,7 +332,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednScoreVisitor.BackColor = System.Drawing.Color.Black;
 			this.lednScoreVisitor.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednScoreVisitor.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednScoreVisitor.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednScoreVisitor.FontSize = 92;
 			this.lednScoreVisitor.ForeColor = System.Drawing.Color.Red;
 			this.lednScoreVisitor.Location = new System.Drawing.Point(715, 233);
@@ -348,7 +348,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// lblCreatedBy
 			// 
 			this.lblCreatedBy.AutoSize = true;
-			this.lblCreatedBy.Font = new System.Drawing.Font("Microsoft Sans Serif", 12, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblCreatedBy.Font = new System.Drawing.Font("Microsoft Sans Serif", 12, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblCreatedBy.ForeColor = System.Drawing.Color.White;
 			this.lblCreatedBy.Location = new System.Drawing.Point(373, 239);
 			this.lblCreatedBy.Name = "lblCreatedBy";
@@ -359,7 +359,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			// lblTeamNameHome
 			// 
-			this.lblTeamNameHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblTeamNameHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblTeamNameHome.ForeColor = System.Drawing.Color.White;
 			this.lblTeamNameHome.Location = new System.Drawing.Point(27, 180);
 			this.lblTeamNameHome.Name = "lblTeamNameHome";
@@ -371,7 +371,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			// lblTitle
 			// 
-			this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 35.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 35.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblTitle.ForeColor = System.Drawing.Color.White;
 			this.lblTitle.Location = new System.Drawing.Point(8, 0);
 			this.lblTitle.Name = "lblTitle";
@@ -393,7 +393,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// lblPossHome
 			// 
 			this.lblPossHome.AutoSize = true;
-			this.lblPossHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblPossHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblPossHome.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
 			this.lblPossHome.Location = new System.Drawing.Point(305, 223);
 			this.lblPossHome.Name = "lblPossHome";
@@ -404,7 +404,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// lblPossVisitor
 			// 
 			this.lblPossVisitor.AutoSize = true;
-			this.lblPossVisitor.Font = new System.Drawing.Font("Microsoft Sans Serif", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblPossVisitor.Font = new System.Drawing.Font("Microsoft Sans Serif", 36f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblPossVisitor.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
 			this.lblPossVisitor.Location = new System.Drawing.Point(596, 223);
 			this.lblPossVisitor.Name = "lblPossVisitor";
@@ -414,7 +414,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			// lblTeamNameVisitor
 			// 
-			this.lblTeamNameVisitor.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblTeamNameVisitor.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblTeamNameVisitor.ForeColor = System.Drawing.Color.White;
 			this.lblTeamNameVisitor.Location = new System.Drawing.Point(645, 180);
 			this.lblTeamNameVisitor.Name = "lblTeamNameVisitor";
@@ -457,7 +457,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// Label1
 			// 
 			this.Label1.AutoSize = true;
-			this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.Label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Label1.ForeColor = System.Drawing.Color.White;
 			this.Label1.Location = new System.Drawing.Point(114, 375);
 			this.Label1.Name = "Label1";
@@ -469,7 +469,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// Label2
 			// 
 			this.Label2.AutoSize = true;
-			this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.Label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Label2.ForeColor = System.Drawing.Color.White;
 			this.Label2.Location = new System.Drawing.Point(807, 375);
 			this.Label2.Name = "Label2";
@@ -481,7 +481,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// Label3
 			// 
 			this.Label3.AutoSize = true;
-			this.Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Label3.ForeColor = System.Drawing.Color.White;
 			this.Label3.Location = new System.Drawing.Point(576, 375);
 			this.Label3.Name = "Label3";
@@ -493,7 +493,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// Label4
 			// 
 			this.Label4.AutoSize = true;
-			this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Label4.ForeColor = System.Drawing.Color.White;
 			this.Label4.Location = new System.Drawing.Point(345, 375);
 			this.Label4.Name = "Label4";
@@ -513,7 +513,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			// lblSetsWon
 			// 
-			this.lblSetsWon.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblSetsWon.Font = new System.Drawing.Font("Microsoft Sans Serif", 21.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblSetsWon.ForeColor = System.Drawing.Color.White;
 			this.lblSetsWon.Location = new System.Drawing.Point(387, 285);
 			this.lblSetsWon.Name = "lblSetsWon";
@@ -538,7 +538,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame1V.BackColor = System.Drawing.Color.Black;
 			this.lednGame1V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame1V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame1V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame1V.FontSize = 64;
 			this.lednGame1V.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame1V.Location = new System.Drawing.Point(115, 13);
@@ -555,7 +555,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame1H.BackColor = System.Drawing.Color.Black;
 			this.lednGame1H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame1H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame1H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame1H.FontSize = 64;
 			this.lednGame1H.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame1H.Location = new System.Drawing.Point(2, 13);
@@ -613,7 +613,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame4V.BackColor = System.Drawing.Color.Black;
 			this.lednGame4V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame4V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame4V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame4V.FontSize = 64;
 			this.lednGame4V.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame4V.Location = new System.Drawing.Point(115, 13);
@@ -630,7 +630,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame4H.BackColor = System.Drawing.Color.Black;
 			this.lednGame4H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame4H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame4H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame4H.FontSize = 64;
 			this.lednGame4H.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame4H.Location = new System.Drawing.Point(2, 13);
@@ -688,7 +688,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame3V.BackColor = System.Drawing.Color.Black;
 			this.lednGame3V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame3V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame3V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame3V.FontSize = 64;
 			this.lednGame3V.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame3V.Location = new System.Drawing.Point(115, 13);
@@ -705,7 +705,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame3H.BackColor = System.Drawing.Color.Black;
 			this.lednGame3H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame3H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame3H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame3H.FontSize = 64;
 			this.lednGame3H.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame3H.Location = new System.Drawing.Point(2, 13);
@@ -752,7 +752,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGamesWonH.BackColor = System.Drawing.Color.Black;
 			this.lednGamesWonH.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGamesWonH.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGamesWonH.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGamesWonH.FontSize = 70;
 			this.lednGamesWonH.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
 			this.lednGamesWonH.Location = new System.Drawing.Point(329, 283);
@@ -769,7 +769,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGamesWonV.BackColor = System.Drawing.Color.Black;
 			this.lednGamesWonV.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGamesWonV.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGamesWonV.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGamesWonV.FontSize = 70;
 			this.lednGamesWonV.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
 			this.lednGamesWonV.Location = new System.Drawing.Point(575, 283);
@@ -816,7 +816,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame2H.BackColor = System.Drawing.Color.Black;
 			this.lednGame2H.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame2H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame2H.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame2H.FontSize = 64;
 			this.lednGame2H.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame2H.Location = new System.Drawing.Point(2, 13);
@@ -833,7 +833,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lednGame2V.BackColor = System.Drawing.Color.Black;
 			this.lednGame2V.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
-			this.lednGame2V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lednGame2V.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednGame2V.FontSize = 64;
 			this.lednGame2V.ForeColor = System.Drawing.Color.Yellow;
 			this.lednGame2V.Location = new System.Drawing.Point(115, 13);
@@ -861,7 +861,7 @@ namespace Volleyball_Scoreboard_Pro {
 			// 
 			this.lblTimeout.AutoSize = true;
 			this.lblTimeout.BackColor = System.Drawing.Color.Black;
-			this.lblTimeout.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this.lblTimeout.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lblTimeout.ForeColor = System.Drawing.Color.Red;
 			this.lblTimeout.Location = new System.Drawing.Point(450, 203);
 			this.lblTimeout.Name = "lblTimeout";

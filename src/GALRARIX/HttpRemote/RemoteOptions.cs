@@ -77,7 +77,7 @@ namespace GALRARIX.HttpRemote
             nudPort.Location = new Point(90, 58);
             nudPort.Size = new Size(70, 20);
             nudPort.Minimum = 0;
-            nudPort.Maximum = 65535;
+            nudPort.Maximum = IPEndPoint.MaxPort;
             nudPort.TabIndex = 2;
             nudPort.ValueChanged += Setting_Changed;
             chkPortAuto.AutoSize = true;
