@@ -393,12 +393,10 @@ namespace GALRARIX.Common
         private Rectangle m_oPrevBounds;
         private void NewBoundsToFormAndPanel(Rectangle Bounds)
         {
-            bool blnChanged = false;
             bool blnSizeChanged = false;
             bool blnLocationChanged = false;
             if (Bounds != m_oPrevBounds)
             {
-                blnChanged = true;
                 if (Bounds.Size != m_oPrevBounds.Size)
                 {
                     blnSizeChanged = true;

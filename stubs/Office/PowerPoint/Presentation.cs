@@ -14,7 +14,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         private static readonly XNamespace nsR = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
         private static readonly XNamespace nsRels = "http://schemas.openxmlformats.org/package/2006/relationships";
 
-        internal List<Slide> lSlides = new List<Slide>();
+        internal List<Slide> colSlides = new List<Slide>();
         private SlideShowSettings m_oSettings;
         private List<SlideShowWindow> m_oWindows = new List<SlideShowWindow>();
         private Presentations m_oOwner;
@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.PowerPoint
                     XElement oTransition = ReadXml(oZip, strPath).Descendants(nsP + "transition").FirstOrDefault();
                     string strAdvTm = oTransition == null ? null : (string)oTransition.Attribute("advTm");
                     float sSeconds = strAdvTm == null ? 0F : float.Parse(strAdvTm, CultureInfo.InvariantCulture) / 1000F;
-                    lSlides.Add(new Slide(sSeconds));
+                    colSlides.Add(new Slide(sSeconds));
                 }
             }
             m_oSettings = new SlideShowSettings(this);

@@ -40,14 +40,14 @@ namespace Microsoft.Office.Interop.PowerPoint
             get
             {
                 CheckRunning();
-                return m_oPres.lSlides[m_lPosition - 1];
+                return m_oPres.colSlides[m_lPosition - 1];
             }
         }
 
         public void GotoSlide(int Index, MsoTriState ResetSlide)
         {
             CheckRunning();
-            if (Index < 1 || Index > m_oPres.lSlides.Count)
+            if (Index < 1 || Index > m_oPres.colSlides.Count)
             {
                 throw new COMException("Slide index out of range.");
             }
@@ -57,7 +57,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         public void Next()
         {
             CheckRunning();
-            if (m_lPosition < m_oPres.lSlides.Count)
+            if (m_lPosition < m_oPres.colSlides.Count)
             {
                 m_lPosition += 1;
             }
